@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class cbuycloseknap : MonoBehaviour {
+
+	public GameObject closethis;
+
+	void OnClick() {
+		closethis.SetActive(false);
+	}
+}

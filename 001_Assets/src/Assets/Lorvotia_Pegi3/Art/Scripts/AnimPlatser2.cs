@@ -1,0 +1,344 @@
+using System.Collections;
+using UnityEngine;
+
+public class AnimPlatser2 : MonoBehaviour 
+{
+	public static int plats2spela;
+	
+	public AudioClip[] audioClip;
+	
+	public GameObject HdPlay1;
+	public GameObject HdPlay2;
+	public GameObject HdPlay3;
+	public GameObject HdPlay4;
+	public GameObject HdPlay5;
+	public GameObject HdPlay6;
+	public GameObject HdPlay7;
+	public GameObject HdPlay8;
+	public GameObject HdPlay9;
+	public GameObject HdPlay10;
+	public GameObject HdPlay11;
+	public GameObject HdPlay12;
+	public GameObject HdPlay13;
+	public GameObject HdPlay14;
+	public GameObject HdPlay15;
+	public GameObject HdPlay16;
+	public GameObject HdPlay17;
+	public GameObject HdPlay18;
+	public GameObject HdPlay19;
+	public GameObject HdPlay20;
+	
+	public GameObject HdIdle1;
+	public GameObject HdIdle2;
+	public GameObject HdIdle3;
+	public GameObject HdIdle4;
+	public GameObject HdIdle5;
+	public GameObject HdIdle6;
+	public GameObject HdIdle7;
+	public GameObject HdIdle8;
+	public GameObject HdIdle9;
+	public GameObject HdIdle10;
+	public GameObject HdIdle11;
+	public GameObject HdIdle12;
+	public GameObject HdIdle13;
+	public GameObject HdIdle14;
+	public GameObject HdIdle15;
+	public GameObject HdIdle16;
+	public GameObject HdIdle17;
+	public GameObject HdIdle18;
+	public GameObject HdIdle19;
+	public GameObject HdIdle20;
+
+	public GameObject IdleArm1;
+	public GameObject IdleArm2;
+	public GameObject IdleArm3;
+	public GameObject IdleArm4;
+	public GameObject IdleArm5;
+	public GameObject IdleArm6;
+	public GameObject IdleArm7;
+	public GameObject IdleArm8;
+	public GameObject IdleArm9;
+	public GameObject IdleArm10;
+	public GameObject IdleArm11;
+	public GameObject IdleArm12;
+	public GameObject IdleArm13;
+	public GameObject IdleArm14;
+	public GameObject IdleArm15;
+	public GameObject IdleArm16;
+	public GameObject IdleArm17;
+	public GameObject IdleArm18;
+	public GameObject IdleArm19;
+	public GameObject IdleArm20;
+	
+	public GameObject LeftArm1;
+	public GameObject LeftArm2;
+	public GameObject LeftArm3;
+	public GameObject LeftArm4;
+	public GameObject LeftArm5;
+	public GameObject LeftArm6;
+	public GameObject LeftArm7;
+	public GameObject LeftArm8;
+	public GameObject LeftArm9;
+	public GameObject LeftArm10;
+	public GameObject LeftArm11;
+	public GameObject LeftArm12;
+	public GameObject LeftArm13;
+	public GameObject LeftArm14;
+	public GameObject LeftArm15;
+	public GameObject LeftArm16;
+	public GameObject LeftArm17;
+	public GameObject LeftArm18;
+	public GameObject LeftArm19;
+	public GameObject LeftArm20;
+	
+	public GameObject RightArm1;
+	public GameObject RightArm2;
+	public GameObject RightArm3;
+	public GameObject RightArm4;
+	public GameObject RightArm5;
+	public GameObject RightArm6;
+	public GameObject RightArm7;
+	public GameObject RightArm8;
+	public GameObject RightArm9;
+	public GameObject RightArm10;
+	public GameObject RightArm11;
+	public GameObject RightArm12;
+	public GameObject RightArm13;
+	public GameObject RightArm14;
+	public GameObject RightArm15;
+	public GameObject RightArm16;
+	public GameObject RightArm17;
+	public GameObject RightArm18;
+	public GameObject RightArm19;
+	public GameObject RightArm20;
+
+	void Update () 
+	{
+		if(plats2spela == 1 && Teammembers.plats2 == 1)
+		{
+			StartCoroutine("PlayGame");
+			plats2spela = 0;
+		}
+	}
+		
+	public IEnumerator PlayGame()
+	{
+		audio.clip = audioClip[0];
+		audio.Play();
+		
+		HdPlay1.SetActive(true);
+		HdPlay2.SetActive(true);
+		HdPlay3.SetActive(true);
+		HdPlay4.SetActive(true);
+		HdPlay5.SetActive(true);
+		HdPlay6.SetActive(true);
+		HdPlay7.SetActive(true);
+		HdPlay8.SetActive(true);
+		HdPlay9.SetActive(true);
+		HdPlay10.SetActive(true);
+		HdPlay11.SetActive(true);
+		HdPlay12.SetActive(true);
+		HdPlay13.SetActive(true);
+		HdPlay14.SetActive(true);
+		HdPlay15.SetActive(true);
+		HdPlay16.SetActive(true);
+		HdPlay17.SetActive(true);
+		HdPlay18.SetActive(true);
+		HdPlay19.SetActive(true);
+		HdPlay20.SetActive(true);
+		
+		HdIdle1.SetActive(false);
+		HdIdle2.SetActive(false);
+		HdIdle3.SetActive(false);
+		HdIdle4.SetActive(false);
+		HdIdle5.SetActive(false);
+		HdIdle6.SetActive(false);
+		HdIdle7.SetActive(false);
+		HdIdle8.SetActive(false);
+		HdIdle9.SetActive(false);
+		HdIdle10.SetActive(false);
+		HdIdle11.SetActive(false);
+		HdIdle12.SetActive(false);
+		HdIdle13.SetActive(false);
+		HdIdle14.SetActive(false);
+		HdIdle15.SetActive(false);
+		HdIdle16.SetActive(false);
+		HdIdle17.SetActive(false);
+		HdIdle18.SetActive(false);
+		HdIdle19.SetActive(false);
+		HdIdle20.SetActive(false);
+		
+		IdleArm1.SetActive(false);
+		IdleArm2.SetActive(false);
+		IdleArm3.SetActive(false);
+		IdleArm4.SetActive(false);
+		IdleArm5.SetActive(false);
+		IdleArm6.SetActive(false);
+		IdleArm7.SetActive(false);
+		IdleArm8.SetActive(false);
+		IdleArm9.SetActive(false);
+		IdleArm10.SetActive(false);
+		IdleArm11.SetActive(false);
+		IdleArm12.SetActive(false);
+		IdleArm13.SetActive(false);
+		IdleArm14.SetActive(false);
+		IdleArm15.SetActive(false);
+		IdleArm16.SetActive(false);
+		IdleArm17.SetActive(false);
+		IdleArm18.SetActive(false);
+		IdleArm19.SetActive(false);
+		IdleArm20.SetActive(false);
+		
+		LeftArm1.SetActive(true);
+		LeftArm2.SetActive(true);
+		LeftArm3.SetActive(true);
+		LeftArm4.SetActive(true);
+		LeftArm5.SetActive(true);
+		LeftArm6.SetActive(true);
+		LeftArm7.SetActive(true);
+		LeftArm8.SetActive(true);
+		LeftArm9.SetActive(true);
+		LeftArm10.SetActive(true);
+		LeftArm11.SetActive(true);
+		LeftArm12.SetActive(true);
+		LeftArm13.SetActive(true);
+		LeftArm14.SetActive(true);
+		LeftArm15.SetActive(true);
+		LeftArm16.SetActive(true);
+		LeftArm17.SetActive(true);
+		LeftArm18.SetActive(true);
+		LeftArm19.SetActive(true);
+		LeftArm20.SetActive(true);
+		
+		RightArm1.SetActive(true);
+		RightArm2.SetActive(true);
+		RightArm3.SetActive(true);
+		RightArm4.SetActive(true);
+		RightArm5.SetActive(true);
+		RightArm6.SetActive(true);
+		RightArm7.SetActive(true);
+		RightArm8.SetActive(true);
+		RightArm9.SetActive(true);
+		RightArm10.SetActive(true);
+		RightArm11.SetActive(true);
+		RightArm12.SetActive(true);
+		RightArm13.SetActive(true);
+		RightArm14.SetActive(true);
+		RightArm15.SetActive(true);
+		RightArm16.SetActive(true);
+		RightArm17.SetActive(true);
+		RightArm18.SetActive(true);
+		RightArm19.SetActive(true);
+		RightArm20.SetActive(true);
+		
+		yield return new WaitForSeconds(14);
+		
+		HdPlay1.SetActive(false);
+		HdPlay2.SetActive(false);
+		HdPlay3.SetActive(false);
+		HdPlay4.SetActive(false);
+		HdPlay5.SetActive(false);
+		HdPlay6.SetActive(false);
+		HdPlay7.SetActive(false);
+		HdPlay8.SetActive(false);
+		HdPlay9.SetActive(false);
+		HdPlay10.SetActive(false);
+		HdPlay11.SetActive(false);
+		HdPlay12.SetActive(false);
+		HdPlay13.SetActive(false);
+		HdPlay14.SetActive(false);
+		HdPlay15.SetActive(false);
+		HdPlay16.SetActive(false);
+		HdPlay17.SetActive(false);
+		HdPlay18.SetActive(false);
+		HdPlay19.SetActive(false);
+		HdPlay20.SetActive(false);
+		
+		HdIdle1.SetActive(true);
+		HdIdle2.SetActive(true);
+		HdIdle3.SetActive(true);
+		HdIdle4.SetActive(true);
+		HdIdle5.SetActive(true);
+		HdIdle6.SetActive(true);
+		HdIdle7.SetActive(true);
+		HdIdle8.SetActive(true);
+		HdIdle9.SetActive(true);
+		HdIdle10.SetActive(true);
+		HdIdle11.SetActive(true);
+		HdIdle12.SetActive(true);
+		HdIdle13.SetActive(true);
+		HdIdle14.SetActive(true);
+		HdIdle15.SetActive(true);
+		HdIdle16.SetActive(true);
+		HdIdle17.SetActive(true);
+		HdIdle18.SetActive(true);
+		HdIdle19.SetActive(true);
+		HdIdle20.SetActive(true);
+		
+		IdleArm1.SetActive(true);
+		IdleArm2.SetActive(true);
+		IdleArm3.SetActive(true);
+		IdleArm4.SetActive(true);
+		IdleArm5.SetActive(true);
+		IdleArm6.SetActive(true);
+		IdleArm7.SetActive(true);
+		IdleArm8.SetActive(true);
+		IdleArm9.SetActive(true);
+		IdleArm10.SetActive(true);
+		IdleArm11.SetActive(true);
+		IdleArm12.SetActive(true);
+		IdleArm13.SetActive(true);
+		IdleArm14.SetActive(true);
+		IdleArm15.SetActive(true);
+		IdleArm16.SetActive(true);
+		IdleArm17.SetActive(true);
+		IdleArm18.SetActive(true);
+		IdleArm19.SetActive(true);
+		IdleArm20.SetActive(true);
+		
+		LeftArm1.SetActive(false);
+		LeftArm2.SetActive(false);
+		LeftArm3.SetActive(false);
+		LeftArm4.SetActive(false);
+		LeftArm5.SetActive(false);
+		LeftArm6.SetActive(false);
+		LeftArm7.SetActive(false);
+		LeftArm8.SetActive(false);
+		LeftArm9.SetActive(false);
+		LeftArm10.SetActive(false);
+		LeftArm11.SetActive(false);
+		LeftArm12.SetActive(false);
+		LeftArm13.SetActive(false);
+		LeftArm14.SetActive(false);
+		LeftArm15.SetActive(false);
+		LeftArm16.SetActive(false);
+		LeftArm17.SetActive(false);
+		LeftArm18.SetActive(false);
+		LeftArm19.SetActive(false);
+		LeftArm20.SetActive(false);
+		
+		RightArm1.SetActive(false);
+		RightArm2.SetActive(false);
+		RightArm3.SetActive(false);
+		RightArm4.SetActive(false);
+		RightArm5.SetActive(false);
+		RightArm6.SetActive(false);
+		RightArm7.SetActive(false);
+		RightArm8.SetActive(false);
+		RightArm9.SetActive(false);
+		RightArm10.SetActive(false);
+		RightArm11.SetActive(false);
+		RightArm12.SetActive(false);
+		RightArm13.SetActive(false);
+		RightArm14.SetActive(false);
+		RightArm15.SetActive(false);
+		RightArm16.SetActive(false);
+		RightArm17.SetActive(false);
+		RightArm18.SetActive(false);
+		RightArm19.SetActive(false);
+		RightArm20.SetActive(false);
+		
+		audio.clip = audioClip[0];
+		audio.Stop();
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+ 
+public class Menuroom2 : MonoBehaviour {
+    void Start () {
+	
+	}
+	
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+using System.Collections;
+
+public class transition : MonoBehaviour {
+
+	public GameObject dot1;
+	public GameObject dot2;
+	public GameObject dot3;
+
+	private void OnEnable () {
+		StartCoroutine("delay");
+
+	}
+	
+	   public IEnumerator delay() {
+		yield return new WaitForSeconds(0.5f);
+		dot1.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot2.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot3.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot1.SetActive(false);
+		dot2.SetActive(false);
+		dot3.SetActive(false);
+		yield return new WaitForSeconds(0.5f);
+		dot1.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot2.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot3.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot1.SetActive(false);
+		dot2.SetActive(false);
+		dot3.SetActive(false);
+		yield return new WaitForSeconds(0.5f);
+		dot1.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot2.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		dot3.SetActive(true);
+		yield return new WaitForSeconds(0.5f);
+		Application.LoadLevel(3);
+	}
+}

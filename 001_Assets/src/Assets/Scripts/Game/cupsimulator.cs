@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class cupsimulator : MonoBehaviour {
+
+	void Start () {
+	}
+	
+
+	void Update () {
+	}
+}

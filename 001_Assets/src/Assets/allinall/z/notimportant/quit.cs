@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Quit : MonoBehaviour {
+	void OnClick () { Application.Quit(); }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class camerascale : MonoBehaviour {
+	
+	public float FullScreenOrthographicSize;
+	
+	public void LateUpdate () {
+		camera.orthographicSize = FullScreenOrthographicSize * camera.rect.height;
+	}
+}

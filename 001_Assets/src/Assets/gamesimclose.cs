@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class gamesimclose : MonoBehaviour {
+
+    public GameObject Pregame;
+
+    void OnClick()
+    {
+        Pregame.SetActive(false);
+    }
+}

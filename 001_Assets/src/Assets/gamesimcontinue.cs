@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class gamesimcontinue : MonoBehaviour {
+
+    public GameObject Pregamethis;
+
+    void OnClick()
+    {
+        Pregamethis.SetActive(true);
+    }
+}

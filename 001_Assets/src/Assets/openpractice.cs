@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class openpractice : MonoBehaviour {
+
+	public GameObject team;
+	public GameObject practice;
+
+	void OnClick () {
+		
+		practice.SetActive (true);
+		team.SetActive (false);
+
+	}
+}

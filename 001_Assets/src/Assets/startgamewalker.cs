@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class startgamewalker : MonoBehaviour {
+
+    public delegate void StartGameWalker();
+    public static event StartGameWalker Gotosleep;
+
+    void OnClick()
+    {
+        if (Gotosleep != null)
+        {
+            Gotosleep();
+        }
+    }
+}

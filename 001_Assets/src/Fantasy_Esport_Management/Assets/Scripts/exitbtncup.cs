@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class exitbtncup : MonoBehaviour {
+	void Start () {
+	
+	}
+	
+	
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class repickbtn : MonoBehaviour {
+	public GameObject window;
+	
+	void OnClick () {
+
+		pickphaseselector.repickchar = 1;
+		window.SetActive(false);
+	
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class showleaguename : MonoBehaviour 
+{
+		public UILabel liganamnet1;
+
+		void Update () 
+		{
+				liganamnet1.text = "" + fobaleague.esportleague;
+		}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class playertracker : MonoBehaviour
+{
+    public static int currenteampos;
+    public static int currentmojo;
+}

@@ -1,0 +1,10 @@
+namespace RelationsInspector.Backend.AutoBackend
+{
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public class AutoBackendAttribute : System.Attribute
+    {
+        public AutoBackendAttribute()
+        {
+        }
+    }
+}
