@@ -1,5 +1,4 @@
 using UnityEngine;
-using StateMenager;
 
 public class fobaevent : MonoBehaviour{
 	public UILabel fobaeventtext;	

@@ -1,24 +1,7 @@
 using UnityEngine;
 
-public class fpsnews : MonoBehaviour {
+public partial class fpsnews : MonoBehaviour {
 
-	public UILabel popuptitle;
-    public UILabel popuptexten;
-	
-    private string enemyteam;
-    private string prospelarenamn;
-    private string otherteam2;
-    private string otherteam3;
-    private string otherteam4;
-    private string otherteam5;
-    private string otherteam6;
-    private string otherteam7;
-    private string otherteam8;
-    private string eplayer1lead;
-    private string eplayer2lead;
-    private string eplayer3lead;
-    private string eplayer4lead;
-    private string eplayer5lead;
     private void websitenews()
     {
         if (fobaleague.fobateam2rank == 7)

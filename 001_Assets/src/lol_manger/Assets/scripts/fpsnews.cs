@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class fpsnews : MonoBehaviour {
+public partial class fpsnews : MonoBehaviour {
 	
 	void moneyevents()
 	{
@@ -622,36 +622,5 @@ public class fpsnews : MonoBehaviour {
 		}
 	}
 	
-	public UILabel popuptitle;
-	
-	public UILabel popuptexten;
-	
-	private string player1;
-	
-	private string enemyteam;
-	
-	private string sponsornamnet1;
-	
-	private string sponsornamnet2;
-		
-	private string sponsornamnet3;
-	
-	private string freea1;
-	
-	private string otherteam2;
-	
-	private string otherteam3;
-	
-	private string otherteam4;
-	
-	private string otherteam5;
-
-	private string otherteam6;
-
-	private string otherteam7;
-
-	private string otherteam8;
-
-	private string roleclass;
 
 }

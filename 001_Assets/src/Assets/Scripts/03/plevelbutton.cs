@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class plevelbutton : MonoBehaviour
+{
+	public static int lagmemberid;
+}

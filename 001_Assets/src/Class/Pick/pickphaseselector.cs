@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class pickphaseselector : MonoBehaviour
+{
+	public static int repickchar;
+}
