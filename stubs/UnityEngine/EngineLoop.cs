@@ -35,9 +35,11 @@ namespace UnityEngine
 			get { return objects.ToArray (); }
 		}
 
-		// Empties the scene and the clock, as a new run of the game would start.
+		// Empties the scene (its scripts get OnDisable, as on a level load) and the clock, as a new run of the game would start.
 		public static void Reset ()
 		{
+			foreach (GameObject go in objects.ToArray ())
+				go.SetActive (false);
 			objects.Clear ();
 			coroutines.Clear ();
 			destroyed.Clear ();

@@ -73,6 +73,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll1int == adcroll13int || adcroll1int == adcroll14int || adcroll1int == adcroll15int || adcroll1int == adcroll16int || adcroll1int == adcroll17int || adcroll1int == adcroll18int || adcroll1int == adcroll19int || adcroll1int == adcroll20int || adcroll1int == adcroll21int || adcroll1int == adcroll22int || adcroll1int == adcroll23int)
 		{
 			adcroll1();
+			return;
 		}
 		adcroll2();
 	}
@@ -83,6 +84,7 @@ public class tierlistscript:MonoBehaviour
 		if(adcroll2int == adcroll1int || adcroll2int == adcroll13int || adcroll2int == adcroll14int || adcroll2int == adcroll15int || adcroll2int == adcroll16int || adcroll2int == adcroll17int || adcroll2int == adcroll18int || adcroll2int == adcroll19int || adcroll2int == adcroll20int || adcroll2int == adcroll21int || adcroll2int == adcroll22int || adcroll2int == adcroll23int)
 		{
 			adcroll2();
+			return;
 		}
 		adcroll3();
 	}
@@ -93,6 +95,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll3int == adcroll1int || adcroll3int == adcroll2int || adcroll3int == adcroll13int || adcroll3int == adcroll14int || adcroll3int == adcroll15int || adcroll3int == adcroll16int || adcroll3int == adcroll17int || adcroll3int == adcroll18int || adcroll3int == adcroll19int || adcroll3int == adcroll20int || adcroll3int == adcroll21int || adcroll3int == adcroll22int || adcroll3int == adcroll23int)
 		{
 			adcroll3();
+			return;
 		}
 		adcroll4();
 	}
@@ -103,6 +106,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll4int == adcroll1int || adcroll4int == adcroll2int || adcroll4int == adcroll3int || adcroll4int == adcroll13int || adcroll4int == adcroll14int || adcroll4int == adcroll15int || adcroll4int == adcroll16int || adcroll4int == adcroll17int || adcroll4int == adcroll18int || adcroll4int == adcroll19int || adcroll4int == adcroll20int || adcroll4int == adcroll21int || adcroll4int == adcroll22int || adcroll4int == adcroll23int)
 		{
 			adcroll4();
+			return;
 		}
 		adcroll5();
 	}
@@ -113,6 +117,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll5int == adcroll1int || adcroll5int == adcroll2int || adcroll5int == adcroll3int || adcroll5int == adcroll4int || adcroll5int == adcroll13int || adcroll5int == adcroll14int || adcroll5int == adcroll15int || adcroll5int == adcroll16int || adcroll5int == adcroll17int || adcroll5int == adcroll18int || adcroll5int == adcroll19int || adcroll5int == adcroll20int || adcroll5int == adcroll21int || adcroll5int == adcroll22int || adcroll5int == adcroll23int)
 		{
 			adcroll5();
+			return;
 		}
 		adcroll6();
 	}
@@ -123,6 +128,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll6int == adcroll1int || adcroll6int == adcroll2int || adcroll6int == adcroll3int || adcroll6int == adcroll4int || adcroll6int == adcroll5int || adcroll6int == adcroll13int || adcroll6int == adcroll14int || adcroll6int == adcroll15int || adcroll6int == adcroll16int || adcroll6int == adcroll17int || adcroll6int == adcroll18int || adcroll6int == adcroll19int || adcroll6int == adcroll20int || adcroll6int == adcroll21int || adcroll6int == adcroll22int || adcroll6int == adcroll23int)
 		{
 			adcroll6();
+			return;
 		}
 		adcroll7();
 	}
@@ -133,6 +139,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll7int == adcroll1int || adcroll7int == adcroll2int || adcroll7int == adcroll3int || adcroll7int == adcroll4int || adcroll7int == adcroll5int || adcroll7int == adcroll6int || adcroll7int == adcroll13int || adcroll7int == adcroll14int || adcroll7int == adcroll15int || adcroll7int == adcroll16int || adcroll7int == adcroll17int || adcroll7int == adcroll18int || adcroll7int == adcroll19int || adcroll7int == adcroll20int || adcroll7int == adcroll21int || adcroll7int == adcroll22int || adcroll7int == adcroll23int)
 		{
 			adcroll7();
+			return;
 		}
 		adcroll8();
 	}
@@ -143,6 +150,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll8int == adcroll1int || adcroll8int == adcroll2int || adcroll8int == adcroll3int || adcroll8int == adcroll4int || adcroll8int == adcroll5int || adcroll8int == adcroll6int || adcroll8int == adcroll7int || adcroll8int == adcroll13int || adcroll8int == adcroll14int || adcroll8int == adcroll15int || adcroll8int == adcroll16int || adcroll8int == adcroll17int || adcroll8int == adcroll18int || adcroll8int == adcroll19int || adcroll8int == adcroll20int || adcroll8int == adcroll21int || adcroll8int == adcroll22int || adcroll8int == adcroll23int)
 		{
 			adcroll8();
+			return;
 		}
 		adcroll9();
 	}
@@ -153,6 +161,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll9int == adcroll1int || adcroll9int == adcroll2int || adcroll9int == adcroll3int || adcroll9int == adcroll4int || adcroll9int == adcroll5int || adcroll9int == adcroll6int || adcroll9int == adcroll7int || adcroll9int == adcroll8int || adcroll9int == adcroll13int || adcroll9int == adcroll14int || adcroll9int == adcroll15int || adcroll9int == adcroll16int || adcroll9int == adcroll17int || adcroll9int == adcroll18int || adcroll9int == adcroll19int || adcroll9int == adcroll20int || adcroll9int == adcroll21int || adcroll9int == adcroll22int || adcroll9int == adcroll23int)
 		{
 			adcroll9();
+			return;
 		}
 		adcroll10();
 	}
@@ -163,6 +172,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll10int == adcroll1int || adcroll10int == adcroll2int || adcroll10int == adcroll3int || adcroll10int == adcroll4int || adcroll10int == adcroll5int || adcroll10int == adcroll6int || adcroll10int == adcroll7int || adcroll10int == adcroll8int || adcroll10int == adcroll9int || adcroll10int == adcroll13int || adcroll10int == adcroll14int || adcroll10int == adcroll15int || adcroll10int == adcroll16int || adcroll10int == adcroll17int || adcroll10int == adcroll18int || adcroll10int == adcroll19int || adcroll10int == adcroll20int || adcroll10int == adcroll21int || adcroll10int == adcroll22int || adcroll10int == adcroll23int)
 		{
 			adcroll10();
+			return;
 		}
 		adcroll11();
 	}
@@ -173,6 +183,7 @@ public class tierlistscript:MonoBehaviour
 		if (adcroll11int == adcroll1int || adcroll11int == adcroll2int || adcroll11int == adcroll3int || adcroll11int == adcroll4int || adcroll11int == adcroll5int || adcroll11int == adcroll6int || adcroll11int == adcroll7int || adcroll11int == adcroll8int || adcroll11int == adcroll9int || adcroll11int == adcroll10int || adcroll11int == adcroll13int || adcroll11int == adcroll14int || adcroll11int == adcroll15int || adcroll11int == adcroll16int || adcroll11int == adcroll17int || adcroll11int == adcroll18int || adcroll11int == adcroll19int || adcroll11int == adcroll20int || adcroll11int == adcroll21int || adcroll11int == adcroll22int || adcroll11int == adcroll23int)
 		{
 			adcroll11();
+			return;
 		}
 		adcroll12();
 	}
