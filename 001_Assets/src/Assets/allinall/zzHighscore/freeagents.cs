@@ -107,7 +107,8 @@ public class freeagents : MonoBehaviour {
 			faskillstat1 = Random.Range(60,92);
 			faskillstat5 = Random.Range(50,70);
 			
-			faclass10 = Random.Range(1,6);
+			faclass1 = Random.Range(1,6);
+			faclass5 = Random.Range(1,6);
 			faflag1 = Random.Range(1,27);
 			faflag5 = Random.Range(1,27);
 					
