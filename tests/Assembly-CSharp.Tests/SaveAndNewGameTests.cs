@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -15,13 +14,6 @@ public class SaveAndNewGameTests
 		gamewalker2.welcomemsg = 4;
 		Teammembers.tmnick1 = "Faker";
 		gamemodes.gmode = 1;
-	}
-
-	// Scripts of earlier tests were emptied from the scene without OnDisable: drop their day-loop handlers.
-	static void NoStaleDayLoops()
-	{
-		typeof(startgamewalker).GetField("Gotosleep", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-		typeof(startgamewalker2).GetField("Gotosleep2", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 	}
 
 	static void Type(MonoBehaviour script, string inputField, string text)
@@ -102,7 +94,6 @@ public class SaveAndNewGameTests
 	public void A5_autosave_on_the_sixth_day_only_when_autosave_is_on()
 	{
 		Scene.New(2);
-		NoStaleDayLoops();
 		File.Delete(SaveLoad3.currentFilePath4);
 		Career(50000, 0);
 		gamewalker.activatewelcome = 1;
@@ -124,7 +115,6 @@ public class SaveAndNewGameTests
 		Assert.Equal(0, gamewalker.autosaveRoll);
 
 		Scene.New(3);
-		NoStaleDayLoops();
 		File.Delete(SaveLoad3.currentFilePath4);
 		gamewalker.activatewelcome = 2;
 		gamewalker.autosaveRoll = 5;
