@@ -6,6 +6,10 @@ public class fobaevent : MonoBehaviour{
 	public string otherplayerclass;
 	public GameObject fobaeventpopup;
 
+	void OnEnable(){
+		fobaclassevent();
+	}
+
 	//各种FOBA通用事件
 	void fobageneralevent(){
 		otherplayerclass = Utils.RandomClassrole();

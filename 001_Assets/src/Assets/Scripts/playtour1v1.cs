@@ -1526,7 +1526,7 @@ public class playtour1v1 : MonoBehaviour
                 {
                     gamejudge = 1;
                 }
-                if (playah9spt > playah10spt)
+                if (playah10spt > playah9spt)
                 {
                     gamejudge = 2;
                 }
