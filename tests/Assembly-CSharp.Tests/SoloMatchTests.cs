@@ -19,8 +19,6 @@ public class SoloMatchTests
 		EngineLoop.Wait(9);
 		Assert.Equal(4, gamesimulator.totalgamesplayed);
 		EngineLoop.Wait(2);
-		// the room is left: the simulator stops listening to startsimgame.Gamestart, as a scene unload would do
-		sim.gameObject.SetActive(false);
 		return sim;
 	}
 
