@@ -12,6 +12,7 @@ public class cligamatchplayer : MonoBehaviour
 		if (careerligan.ctriggermatch == 1)
 		{
 			cspelaomgangen();
+			careerligan.cligaomgang ++;
 			careerligan.ctriggermatch = 0;
 		}
 	}

@@ -525,7 +525,6 @@ public class gamesimulator : MonoBehaviour {
 		if(careerevents.recentcomp == 2){
 			career.cleaguematches++;
 			careerligan.ctriggermatch = 1;
-			careerligan.cligaomgang ++;
 			careerevents.playedcgame = 0;			
 			}
 			
@@ -539,7 +538,6 @@ public class gamesimulator : MonoBehaviour {
 		if(careerevents.recentcomp == 2){
 			career.cleaguematches++;
 			careerligan.ctriggermatch = 1;
-			careerligan.cligaomgang ++;
 			
 		}		
 		career.ctotalgames++;		
