@@ -112,6 +112,7 @@ public class managerbutton : MonoBehaviour
 		}
 		if (this.yesorno == 1 && managermaster.besluttyp == 8)
 		{
+			gamewalker.cash += fpsnews.transferoffer;
 			Teammembers.plats3 = 0;
 			checkcontracts.contractp3 = 0;
 			this.playbutton.SetActive(false);
@@ -125,6 +126,7 @@ public class managerbutton : MonoBehaviour
 		}
 		if (this.yesorno == 1 && managermaster.besluttyp == 9)
 		{
+			gamewalker.cash += fpsnews.transferoffer;
 			Teammembers.plats3 = 0;
 			checkcontracts.contractp3 = 0;
 			this.playbutton.SetActive(false);
@@ -138,6 +140,7 @@ public class managerbutton : MonoBehaviour
 		}
 		if (this.yesorno == 1 && managermaster.besluttyp == 10)
 		{
+			gamewalker.cash += fpsnews.transferoffer;
 			Teammembers.plats3 = 0;
 			checkcontracts.contractp3 = 0;
 			this.playbutton.SetActive(false);

@@ -361,4 +361,50 @@ public partial class fpsnews : MonoBehaviour {
             if (slump2 == 48) { popuptexten.text = fobaleague.lag5adc + "，来自" + otherteam5 + "在今年的一对一挑战杯里\n发挥真的很好"; }
             if (slump2 == 49) { popuptexten.text = fobaleague.lag6adc + "，来自" + otherteam6 + "在今年的一对一挑战杯里\n发挥真的很好"; }
     }
+
+    private void leaguenews()
+    {
+        popuptitle.text = myleaguename + "联赛新闻";
+
+        if (fobaleague.fobateam1rank == 6) { eplayer1andra = Teammembers.tmnick1; eplayer2andra = Teammembers.tmnick2; eplayer3andra = Teammembers.tmnick3; eplayer4andra = Teammembers.tmnick4; eplayer5andra = Teammembers.tmnick5; }
+        if (fobaleague.fobateam2rank == 6) { eplayer1andra = fobaleague.lag2adc; eplayer2andra = fobaleague.lag2support; eplayer3andra = fobaleague.lag2mid; eplayer4andra = fobaleague.lag2top; eplayer5andra = fobaleague.lag2jungle; }
+        if (fobaleague.fobateam3rank == 6) { eplayer1andra = fobaleague.lag3adc; eplayer2andra = fobaleague.lag3support; eplayer3andra = fobaleague.lag3mid; eplayer4andra = fobaleague.lag3top; eplayer5andra = fobaleague.lag3jungle; }
+        if (fobaleague.fobateam4rank == 6) { eplayer1andra = fobaleague.lag4adc; eplayer2andra = fobaleague.lag4support; eplayer3andra = fobaleague.lag4mid; eplayer4andra = fobaleague.lag4top; eplayer5andra = fobaleague.lag4jungle; }
+        if (fobaleague.fobateam5rank == 6) { eplayer1andra = fobaleague.lag5adc; eplayer2andra = fobaleague.lag5support; eplayer3andra = fobaleague.lag5mid; eplayer4andra = fobaleague.lag5top; eplayer5andra = fobaleague.lag5jungle; }
+        if (fobaleague.fobateam6rank == 6) { eplayer1andra = fobaleague.lag6adc; eplayer2andra = fobaleague.lag6support; eplayer3andra = fobaleague.lag6mid; eplayer4andra = fobaleague.lag6top; eplayer5andra = fobaleague.lag6jungle; }
+        if (fobaleague.fobateam7rank == 6) { eplayer1andra = fobaleague.lag7adc; eplayer2andra = fobaleague.lag7support; eplayer3andra = fobaleague.lag7mid; eplayer4andra = fobaleague.lag7top; eplayer5andra = fobaleague.lag7jungle; }
+        if (fobaleague.fobateam8rank == 6) { eplayer1andra = fobaleague.lag8adc; eplayer2andra = fobaleague.lag8support; eplayer3andra = fobaleague.lag8mid; eplayer4andra = fobaleague.lag8top; eplayer5andra = fobaleague.lag8jungle; }
+
+        if (fobaleague.fobateam1rank == 0) { eplayer1sist = Teammembers.tmnick1; eplayer2sist = Teammembers.tmnick2; eplayer3sist = Teammembers.tmnick3; eplayer4sist = Teammembers.tmnick4; eplayer5sist = Teammembers.tmnick5; }
+        if (fobaleague.fobateam2rank == 0) { eplayer1sist = fobaleague.lag2adc; eplayer2sist = fobaleague.lag2support; eplayer3sist = fobaleague.lag2mid; eplayer4sist = fobaleague.lag2top; eplayer5sist = fobaleague.lag2jungle; }
+        if (fobaleague.fobateam3rank == 0) { eplayer1sist = fobaleague.lag3adc; eplayer2sist = fobaleague.lag3support; eplayer3sist = fobaleague.lag3mid; eplayer4sist = fobaleague.lag3top; eplayer5sist = fobaleague.lag3jungle; }
+        if (fobaleague.fobateam4rank == 0) { eplayer1sist = fobaleague.lag4adc; eplayer2sist = fobaleague.lag4support; eplayer3sist = fobaleague.lag4mid; eplayer4sist = fobaleague.lag4top; eplayer5sist = fobaleague.lag4jungle; }
+        if (fobaleague.fobateam5rank == 0) { eplayer1sist = fobaleague.lag5adc; eplayer2sist = fobaleague.lag5support; eplayer3sist = fobaleague.lag5mid; eplayer4sist = fobaleague.lag5top; eplayer5sist = fobaleague.lag5jungle; }
+        if (fobaleague.fobateam6rank == 0) { eplayer1sist = fobaleague.lag6adc; eplayer2sist = fobaleague.lag6support; eplayer3sist = fobaleague.lag6mid; eplayer4sist = fobaleague.lag6top; eplayer5sist = fobaleague.lag6jungle; }
+        if (fobaleague.fobateam7rank == 0) { eplayer1sist = fobaleague.lag7adc; eplayer2sist = fobaleague.lag7support; eplayer3sist = fobaleague.lag7mid; eplayer4sist = fobaleague.lag7top; eplayer5sist = fobaleague.lag7jungle; }
+        if (fobaleague.fobateam8rank == 0) { eplayer1sist = fobaleague.lag8adc; eplayer2sist = fobaleague.lag8support; eplayer3sist = fobaleague.lag8mid; eplayer4sist = fobaleague.lag8top; eplayer5sist = fobaleague.lag8jungle; }
+
+        int slump2 = UnityEngine.Random.Range(1, 8);
+        if (slump2 == 1) { enemyteam = otherteam2; }
+        if (slump2 == 2) { enemyteam = otherteam3; }
+        if (slump2 == 3) { enemyteam = otherteam4; }
+        if (slump2 == 4) { enemyteam = otherteam5; }
+        if (slump2 == 5) { enemyteam = otherteam6; }
+        if (slump2 == 6) { enemyteam = otherteam7; }
+        if (slump2 == 7) { enemyteam = otherteam8; }
+
+        // the standings only tell something once the season is under way; before that, league events only
+        int slump1 = UnityEngine.Random.Range(1, 11);
+        if (seasongames.ligaomgang <= 2) { slump1 = UnityEngine.Random.Range(8, 11); }
+        if (slump1 == 1) { news1start = team1 + "继续领跑" + myleaguename; news1mid = "，" + team2 + "以微弱差距紧随其后"; news1end = "\n" + eplayer1andra + "说他们下周就会登顶"; popuptexten.text = news1start + news1mid + news1end; }
+        if (slump1 == 2) { news2start = eplayer2andra + "，来自" + team2; news2mid = "，被评为本周最佳选手"; news2end = "\n他的" + roletrait + "无人能及"; popuptexten.text = news2start + news2mid + news2end; }
+        if (slump1 == 3) { news3start = team8 + "目前排名垫底"; news3mid = "\n队内的" + eplayer1sist + "和" + eplayer2sist; news3end = "据传将在下周被替换"; popuptexten.text = news3start + news3mid + news3end; }
+        if (slump1 == 4) { news4start = team8 + "的" + eplayer3sist; news4mid = "在采访中说"; news4end = "\n他们本赛季的目标只是避免降级"; popuptexten.text = news4start + news4mid + news4end; }
+        if (slump1 == 5) { news5start = "据传" + team2 + "的" + eplayer3andra; news5mid = "对" + team1 + "的报价很感兴趣"; news5end = "\n转会或许很快就会发生"; popuptexten.text = news5start + news5mid + news5end; }
+        if (slump1 == 6) { news6start = eplayer4andra + "和" + eplayer5andra; news6mid = "正带领" + team2 + "连胜"; news6end = "\n" + team1 + "必须小心了"; popuptexten.text = news6start + news6mid + news6end; }
+        if (slump1 == 7) { news7start = team7 + "上周输给了" + team8; news7mid = "\n" + eplayer4sist + "和" + eplayer5sist + "打出了生涯最佳表现"; news7end = "\n这是本赛季最大的冷门"; popuptexten.text = news7start + news7mid + news7end; }
+        if (slump1 == 8) { event1start = myleaguename + "将举办全明星赛"; event1mid = "\n" + enemyteam + "的选手获得了最多的粉丝投票"; event1end = "\n新的粉丝关注了所有参赛队伍"; popuptexten.text = event1start + event1mid + event1end; gamewalker.fans += UnityEngine.Random.Range(50, 200); }
+        if (slump1 == 9) { event2start = myleaguename + "宣布本赛季冠军奖金翻倍"; event2mid = "\n" + enemyteam + "声称"; event2end = "他们今年一定会夺冠"; popuptexten.text = event2start + event2mid + event2end; }
+        if (slump1 == 10) { event4start = myleaguename + "对" + enemyteam + "处以罚款"; event4mid = "\n原因是他们的选手在比赛中辱骂对手"; event4end = "\n联赛提醒所有队伍注意选手的行为"; popuptexten.text = event4start + event4mid + event4end; }
+    }
 }

@@ -592,14 +592,4 @@ public partial class fpsnews : MonoBehaviour
             gamewalker.fans += UnityEngine.Random.Range(0, 300);
         }
     }
-
-    // waits for the team news issue, which writes it
-    private void triggernewswalker()
-    {
-    }
-
-    // waits for the team news issue, which writes it
-    private void leaguenews()
-    {
-    }
 }

@@ -622,5 +622,52 @@ public partial class fpsnews : MonoBehaviour {
 		}
 	}
 	
+	//--signings-- fahirebutton: triggertopic 1 we signed a free agent, 2-6 team 2-6 signed him (transferholder slots b and c)
+	
+	void triggernewswalker()
+	{
+		fanamnetk = freeagenthire.nicket;
+		skillstatfarm = freeagenthire.skillen;
+		klassfarm = freeagenthire.frollen;
+		famatcherliga = freeagenthire.playedinthis;
+		if(gamemodes.gplay == 1)
+		{
+			if(klassfarm == 1){farollenk = "ADC";}if(klassfarm == 2){farollenk = "辅助";}if(klassfarm == 3){farollenk = "中单选手";}if(klassfarm == 4){farollenk = "上单选手";}if(klassfarm == 5){farollenk = "打野选手";}
+		}
+		if(gamemodes.gplay == 2)
+		{
+			if(klassfarm == 1){farollenk = "开路选手";}if(klassfarm == 2){farollenk = "Support";}if(klassfarm == 3){farollenk = "狙击手";}if(klassfarm == 4){farollenk = "步枪手";}if(klassfarm == 5){farollenk = "潜伏者";}
+		}
+		if(famatcherliga < 3){faranken = "新手";}
+		if(famatcherliga >= 3 && famatcherliga <= 15){faranken = "熟练";}
+		if(famatcherliga > 15){faranken = "老手";}
+		int number = Random.Range(1,5);
+		if(number == 1){reasonfa = "他的上一支队伍付不起他的薪水"; fareason = "他希望在新队伍中成为首发"; reasonforkick = "最近几场比赛表现不佳";}
+		if(number == 2){reasonfa = "他的合同上个月到期了"; fareason = "他认为这支队伍有夺冠的实力"; reasonforkick = "与队友闹翻了";}
+		if(number == 3){reasonfa = "他在Skillbitez一对一赛事中被发现"; fareason = "丰厚的薪水打动了他"; reasonforkick = "拒绝了新的合同";}
+		if(number == 4){reasonfa = "他的老队伍解散了"; fareason = "他想和更好的队友一起训练"; reasonforkick = "被教练认为不够出色";}
+		faspelarnamn = freeagents.fanamn1;
+		falisttext = ("排名最高的自由选手" + faspelarnamn + "仍在等待新的队伍");
+		managerrandom = Nicknames.NickName();
+		if(triggertopic == 2){enemyteam = fobaleague.fobateam2name;}
+		if(triggertopic == 3){enemyteam = fobaleague.fobateam3name;}
+		if(triggertopic == 4){enemyteam = fobaleague.fobateam4name;}
+		if(triggertopic == 5){enemyteam = fobaleague.fobateam5name;}
+		if(triggertopic == 6){enemyteam = fobaleague.fobateam6name;}
+		if(triggertopic == 1)
+		{
+			recruitedfaone = transferholder.trnickb;
+			popuptitle.text = (gamewalker.teamname + "签下了自由选手" + recruitedfaone);
+			popuptexten.text = (fanamnetk + "：" + faranken + farollenk + "，技术值" + skillstatfarm + "，" + fobaleague.esportleague + "比赛" + famatcherliga + "场\n" + reasonfa + "，" + fareason + "\n" + falisttext);
+		}
+		if(triggertopic > 1)
+		{
+			spelarnamn = transferholder.trnickc;
+			removeplayer = transferholder.trnickb;
+			popuptitle.text = (enemyteam + "签下了自由选手" + spelarnamn);
+			popuptexten.text = (enemyteam + "经理" + managerrandom + "签下了" + fanamnetk + "：" + faranken + farollenk + "，技术值" + skillstatfarm + "\n" + reasonfa + "，" + fareason + "\n" + removeplayer + reasonforkick + "，现在成为自由选手");
+		}
+	}
+	
 
 }
