@@ -1,15 +1,8 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 public class TeamOwnerDeskTests
 {
-	// gamewalker2s of earlier tests' scenes still listen to the static day event (a new run starts without them)
-	static void NoWalkersFromEarlierRuns()
-	{
-		typeof(startgamewalker2).GetField("Gotosleep2", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-	}
-
 	static void League()
 	{
 		fobaleague.esportleague = "ESL";
@@ -30,7 +23,6 @@ public class TeamOwnerDeskTests
 	public void D1_welcome_esport_choice_and_sponsor_deal_open_the_manager_room()
 	{
 		Scene.New(3);
-		NoWalkersFromEarlierRuns();
 		gamewalker.activatewelcome = 1;
 		gamewalker2.welcomemsg = 0;
 		gamewalker.cash = 0;
@@ -62,7 +54,6 @@ public class TeamOwnerDeskTests
 	public void D2_a_day_asks_for_the_news_and_every_8th_day_pays_the_week()
 	{
 		Scene.New(3);
-		NoWalkersFromEarlierRuns();
 		gamewalker.activatewelcome = 2;
 		gamewalker2.welcomemsg = 4;
 		gamemodes.gplay = 2;
