@@ -217,6 +217,7 @@ public class SaveAndNewGameTests
 	{
 		Scene.New(2);
 		gamewalker.activatewelcome = 1;
+		gamewalker.activateteam = 0;
 		gamewalker.cash = -2000;
 		Scene.Add<gamewalker>();
 		EngineLoop.Frame();
