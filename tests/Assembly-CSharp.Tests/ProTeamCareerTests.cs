@@ -15,6 +15,7 @@ public class ProTeamCareerTests
 		gamewalker.playerclass = 1;
 		gamewalker.gamername = "Me";
 		gamewalker.gamelevel = 0;
+		gamewalker.activateteam = 0;
 		gamewalker.rankscore = 50000;
 		gamewalker.cash = 0;
 		career.cteamjoined = 0;

@@ -150,6 +150,7 @@ public class SaveAndNewGameTests
 	{
 		Scene.New(1);
 		gamewalker.activatewelcome = 0;
+		gamewalker.activateteam = 0;
 		createnewchar.charcreation = 0;
 		Scene.Click(Scene.Add<choosegm1>());
 		chooseflag flag = Scene.Add<chooseflag>();

@@ -79,6 +79,7 @@ public class SoloMatchTests
 		gamewalker.days = 1;
 		gamewalker.cash = 100;
 		gamewalker.activatewelcome = 1;
+		gamewalker.activateteam = 0;
 		gamewalker room = Scene.Add<gamewalker>();
 		Play(1, 20000, 60);
 		Assert.Equal(0, gamewalker.energy);
