@@ -33,11 +33,13 @@ static class Program
 				EngineLoop.Add (type);
 			} else if (step.EndsWith ("?")) {
 				string name = step.Substring (dot + 1, step.Length - dot - 2);
-				Console.WriteLine (step.TrimEnd ('?') + " = " + Show (Field (type, name).GetValue (Target (type, name))));
+				FieldInfo f = Field (type, name);
+				Console.WriteLine (step.TrimEnd ('?') + " = " + Show (f.GetValue (Target (f, type))));
 			} else if (step.Contains ("=")) {
 				int eq = step.IndexOf ('=');
 				string name = step.Substring (dot + 1, eq - dot - 1);
-				Set (Field (type, name), Target (type, name), step.Substring (eq + 1));
+				FieldInfo f = Field (type, name);
+				Set (f, Target (f, type), step.Substring (eq + 1));
 			} else {
 				EngineLoop.Send (Script (type), step.Substring (dot + 1));
 			}
@@ -75,9 +77,9 @@ static class Program
 		return f;
 	}
 
-	static object Target (Type type, string name)
+	static object Target (FieldInfo f, Type type)
 	{
-		return Field (type, name).IsStatic ? null : Script (type);
+		return f.IsStatic ? null : Script (type);
 	}
 
 	static void Set (FieldInfo f, object target, string value)

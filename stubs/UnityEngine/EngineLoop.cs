@@ -38,11 +38,7 @@ namespace UnityEngine
 		// Empties the scene (its scripts get OnDisable, as on a level load) and the clock, as a new run of the game would start.
 		public static void Reset ()
 		{
-			foreach (GameObject go in objects.ToArray ())
-				go.SetActive (false);
-			objects.Clear ();
-			coroutines.Clear ();
-			destroyed.Clear ();
+			Unload ();
 			Exceptions.Clear ();
 			printed.Clear ();
 			frames = 0;
@@ -228,12 +224,18 @@ namespace UnityEngine
 				return;
 			int level = pendingLevel;
 			pendingLevel = -1;
+			Unload ();
+			Application.loadedLevel = level;
+		}
+
+		// The scene's objects are hidden (their scripts get OnDisable) and go, with their coroutines and pending destroys.
+		static void Unload ()
+		{
 			foreach (GameObject go in objects.ToArray ())
 				go.SetActive (false);
 			objects.Clear ();
 			coroutines.Clear ();
 			destroyed.Clear ();
-			Application.loadedLevel = level;
 		}
 
 		internal static void Log (Exception e)
