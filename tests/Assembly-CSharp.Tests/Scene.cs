@@ -32,6 +32,13 @@ static class Scene
 		EngineLoop.Send(script, message);
 	}
 
+	// The panel is hidden and shown again (OnDisable, OnEnable), as the player reopens it.
+	public static void Reenable(MonoBehaviour script)
+	{
+		script.gameObject.SetActive(false);
+		script.gameObject.SetActive(true);
+	}
+
 	public static T Field<T>(MonoBehaviour script, string name)
 	{
 		return (T)script.GetType().GetField(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(script);

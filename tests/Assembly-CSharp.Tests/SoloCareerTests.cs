@@ -41,12 +41,6 @@ public class SoloCareerTests
 		EngineLoop.Wait(12);
 	}
 
-	static void Reenable(MonoBehaviour script)
-	{
-		script.gameObject.SetActive(false);
-		script.gameObject.SetActive(true);
-	}
-
 	static int[] Meta()
 	{
 		return new[] { tierlistscript.metachamp1, tierlistscript.metachamp2, tierlistscript.metachamp3, tierlistscript.metachamp4, tierlistscript.metachamp5, tierlistscript.metachamp6,
@@ -250,7 +244,7 @@ public class SoloCareerTests
 		gamewalker.fans = 2500;
 		gamewalker.rankscore = 100;
 		streamlevel.streamlvl = 10;
-		Reenable(gear);
+		Scene.Reenable(gear);
 		Assert.True(Scene.Shown(gear, "youown3"));
 		Assert.False(Scene.Shown(gear, "notunlocked3"));
 	}
@@ -299,11 +293,11 @@ public class SoloCareerTests
 
 		tierlistscript.tierdays = 13;
 		Night();
-		Reenable(tiers);
+		Scene.Reenable(tiers);
 		Assert.Equal(meta, Meta());
 		Night();
 		Assert.Equal(0, tierlistscript.tierdays);
-		Reenable(tiers);
+		Scene.Reenable(tiers);
 		Assert.NotEqual(meta, Meta());
 	}
 }

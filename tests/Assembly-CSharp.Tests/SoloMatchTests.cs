@@ -155,8 +155,7 @@ public class SoloMatchTests
 
 		gamewalker.rankscore = 20000;
 		gamesimulator.winorloss = 4;
-		panel.gameObject.SetActive(false);
-		panel.gameObject.SetActive(true);
+		Scene.Reenable(panel);
 		Assert.InRange(gamewalker.rankscore, 19051, 19550);
 		Assert.True(Scene.Shown(panel, "upside"));
 		Assert.False(Scene.Shown(panel, "downside"));
