@@ -175,6 +175,18 @@ public class ClubAndWorldTests
 		Assert.True(Scene.Shown(cup, "exitknapp"));
 		Assert.NotEqual("TBD", Scene.Text(cup, "resultat2"));
 
+		// the prize is ours only for the place we took: final if we won our semi-final, bronze match if we lost it
+		foreach (int seed in new[] { 1, 5, 9 }) {
+			gamewalker.cash = 0;
+			Random.seed = seed;
+			Scene.Reenable(cup);
+			EngineLoop.Wait(300);
+			int prize = Scene.Text(cup, "tourplats15") == "Hemmalaget" ? eventmapmain.firstwin
+				: Scene.Text(cup, "tourplats13") == "Hemmalaget" ? eventmapmain.secondwin
+				: Scene.Text(cup, "tourplats18") == "Hemmalaget" ? eventmapmain.thirdwin : 0;
+			Assert.Equal(prize, gamewalker.cash);
+		}
+
 		exitplane exit = Scene.Add<exitplane>();
 		playerinteraction.randomeventon = 1;
 		Scene.Click(exit);

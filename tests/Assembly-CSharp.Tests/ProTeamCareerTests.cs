@@ -138,6 +138,12 @@ public class ProTeamCareerTests
 		string said = Scene.Text(meeting, "topictext") + Scene.Text(meeting, "answer1") + Scene.Text(meeting, "answer2");
 		Assert.Contains("Club", said);
 		Assert.InRange(careerevents.topicnumber, 185, 197);
+		// every topic raised sets its number, so the answer is judged by this meeting's topic
+		for (int i = 0; i < 30; i++) {
+			careerevents.topicnumber = 0;
+			Scene.Reenable(meeting);
+			Assert.NotEqual(0, careerevents.topicnumber);
+		}
 
 		careerevents.cteamevent = 2;
 		careerevents.topicnumber = 3;

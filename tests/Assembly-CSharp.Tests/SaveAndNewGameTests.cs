@@ -126,19 +126,23 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A6_load_in_game_and_after_game_over()
+	public void A6_load_in_game_and_after_game_over_from_the_slot_played()
 	{
 		Scene.New(2);
-		Career(555, 1);
+		Career(1, 1);
 		SaveLoad.Save();
+		Career(555, 1);
+		SaveLoad2.Save2();
 		Career(0, 0);
+		saveslotinfo.savenumber = 2;
 		Scene.Click(Scene.Add<loadgamebutton>());
 		Assert.Equal(555, gamewalker.cash);
 		Assert.Equal(3, Application.loadedLevel);
 
 		Scene.New(4);
 		Career(555, 0);
-		SaveLoad.Save();
+		SaveLoad3.Save3();
+		saveslotinfo.savenumber = 3;
 		gamewalker.cash = -2500;
 		Scene.Click(Scene.Add<loadfromgameover>());
 		Assert.Equal(555, gamewalker.cash);

@@ -206,6 +206,16 @@ public class SoloMatchTests
 		Assert.Equal(2500, gamewalker.cash);
 		Assert.Equal(50, gamewalker.fans);
 		Assert.True(Scene.Shown(cup, "exitknapp"));
+
+		// 20: through the quarter-final, out in the semi-final; the one who beat me wins the final, I win nothing
+		careerlaget.myownskillp = 20;
+		Random.seed = 13;
+		Scene.Reenable(cup);
+		EngineLoop.Wait(60);
+		Assert.Equal("Faker", Scene.Text(cup, "partplayer9"));
+		Assert.NotEqual("Faker", Scene.Text(cup, "partplayer13"));
+		Assert.Equal(Scene.Text(cup, "partplayer13"), Scene.Text(cup, "partplayer15"));
+		Assert.Equal(2500, gamewalker.cash);
 	}
 
 	[Fact]

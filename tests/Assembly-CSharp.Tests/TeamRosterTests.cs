@@ -155,6 +155,15 @@ public class TeamRosterTests
 		Assert.Equal(scouting.agentskillstat, Teammembers.tmst2);
 		Assert.Equal(0, Teammembers.plats3);
 		Assert.Equal(0, scouting.scoutprocess);
+
+		// slot 5 the only free one: the scouted player is not lost
+		Roster(1, 1, 1, 1, 0);
+		Teammembers.ctype5 = 0;
+		Scene.Click(Scene.Add<hirescoutedplayer>());
+		Assert.Equal(1, Teammembers.plats5);
+		Assert.Equal(scouting.agentnamn, Teammembers.tmnick5);
+		Assert.Equal(Teammembers.ctype2, Teammembers.ctype5);
+		Assert.NotEqual(0, Teammembers.ctype5);
 	}
 
 	[Fact]

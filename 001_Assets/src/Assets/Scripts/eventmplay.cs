@@ -744,6 +744,7 @@ void serienavgjord(){
 			tourplats13.text = cuplag9;
 			cuplag13 = cuplag9;
 						print("vividare2");	
+			trackourteam = 2;
 			tourplats16.text = cuplag10;
 			cuplag16 = cuplag10;			
 			visapostgame();
@@ -876,7 +877,7 @@ void serienavgjord(){
 			StartCoroutine("runcupmatch");
 		}
 		}
-		if(trackourteam == 0){
+		if(trackourteam != 1){
 		if(lag16wins == 3){
 			StopCoroutine("runcupmatch");
 			StopCoroutine("BarProgress2");
@@ -899,7 +900,7 @@ void serienavgjord(){
 	}
 	
 	if(cupomgangid == 8){
-		if(trackourteam == 1){
+		if(trackourteam == 2){
 		if(lag13wins == 3){
 			StopCoroutine("runcupmatch");
 			StopCoroutine("BarProgress2");
@@ -1042,7 +1043,7 @@ void serienavgjord(){
 				StartCoroutine("cupavslut");
 		}
 		}
-		if(trackourteam == 0){
+		if(trackourteam != 2){
 		if(lag13wins == 3){
 			StopCoroutine("runcupmatch");
 			StopCoroutine("BarProgress2");

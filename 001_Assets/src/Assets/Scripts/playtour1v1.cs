@@ -1940,11 +1940,12 @@ public class playtour1v1 : MonoBehaviour
                     audio.Play();
 
                     tomgangid = 6;
+                    trackmeplayer = 0;
 
                     StartCoroutine("playmatchen");
                 }
             }
-            if (trackmeplayer == 0)
+            else if (trackmeplayer == 0)
             {
                 if (playah9wins == 3)// spelare 1 vann
                 {

@@ -100,7 +100,7 @@ public class careerevents : MonoBehaviour {
 			if (n2==6){topictext.text=opponentlag+"真强悍\n感觉"+opponentclass+"无人能敌"; answer1.text="针对选人吧"+opponentplayer; answer2.text="我们早点游走，击杀"+opponentplayer; topicnumber=189;}
 			if (n2==7){topictext.text=opponentplayer+"，来自"+opponentlag+"\n是联赛"+opponentclass+"最强"; answer1.text="谢谢警告"; answer2.text="我下一局会搞定他的"; topicnumber=190;}
 			if (n2==8){topictext.text="你觉得我们应该注重在\n变幻战术上吗如果我们见到"+opponentlag; answer1.text="不，我们还是用常用计划"; answer2.text="好的让我们封锁住他们的"+opponentclass+" "+opponentplayer; topicnumber=191;}
-			if (n2==9){topictext.text="让我们希望我们能够终结"+opponentlag+"\n连胜，他们看上去吊炸天"; answer1.text=opponentplayer+"看上去是他们的大腿"; answer2.text="我们有更好的"+opponentclass;}
+			if (n2==9){topictext.text="让我们希望我们能够终结"+opponentlag+"\n连胜，他们看上去吊炸天"; answer1.text=opponentplayer+"看上去是他们的大腿"; answer2.text="我们有更好的"+opponentclass; topicnumber=192;}
 			if (n2==10){topictext.text="我们得弄掉那超级"+opponentclass+"\n从"+opponentlag; answer1.text="我同意"+opponentplayer+"看上去相当好"; answer2.text="不我们需要弄掉所有S+级的冠军"; topicnumber=193;}
 			if (n2==11){opponentplayer = cligatopmvp.cltop5nick; opponentlag = cligatopmvp.cltop5lag; topictext.text=opponentplayer+"，来自"+opponentlag+"\n拿了联盟里面的一血"; answer1.text="我们必须必须从开始就盯着那玩家"; answer2.text="让我们用被动战术，跟着他"; topicnumber=194;}
 			if (n2==12){if (cligatopmvp.cltop4class==1) {opponentclass="ADC";}
@@ -195,7 +195,7 @@ public class careerevents : MonoBehaviour {
 			if (n2==6){topictext.text=opponentlag+"真强悍\n感觉"+opponentclass+"无人能敌"; answer1.text="我们的狙手专注在杀死"+opponentplayer; answer2.text="我们的潜伏者可以搞定"+opponentplayer; topicnumber=189;}
 			if (n2==7){topictext.text=opponentplayer+"，来自"+opponentlag+"\n是联赛"+opponentclass+"最强"; answer1.text="谢谢警告"; answer2.text="我们将会靠狂暴突进和玄学获胜"; topicnumber=190;}
 			if (n2==8){topictext.text="你觉得我们应该注重在\n变幻战术上吗如果我们见到"+opponentlag; answer1.text="不，我们还是用常用计划"; answer2.text="是的让我们反制他们的"+opponentclass+" "+opponentplayer; topicnumber=191;}
-			if (n2==9){topictext.text="让我们希望我们能够终结"+opponentlag+"\n连胜，他们看上去吊炸天"; answer1.text=opponentplayer+"看上去是他们的最强大腿"; answer2.text="我们有更好的"+opponentclass;}
+			if (n2==9){topictext.text="让我们希望我们能够终结"+opponentlag+"\n连胜，他们看上去吊炸天"; answer1.text=opponentplayer+"看上去是他们的最强大腿"; answer2.text="我们有更好的"+opponentclass; topicnumber=192;}
 			if (n2==10){topictext.text="我们必须骗过"+opponentclass+"\n从"+opponentlag; answer1.text="我同意"+opponentplayer+"看上去相当好"; answer2.text="我们有一个好战术，那足够了"; topicnumber=193;}
 			if (n2==11){opponentplayer = cligatopmvp.cltop5nick; opponentlag = cligatopmvp.cltop5lag; topictext.text=opponentplayer+"，来自"+opponentlag+"\n有联赛里面最多的AWP人头"; answer1.text="我们必须必须从开始就盯着那玩家"; answer2.text="让我们用被动战术，跟着他"; topicnumber=194;}
 			if (n2==12){if (cligatopmvp.cltop4class==1) {opponentclass="开路选手";}
