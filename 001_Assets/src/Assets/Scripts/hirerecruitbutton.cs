@@ -7,7 +7,7 @@ public class hirerecruitbutton : MonoBehaviour {
 	public GameObject closethis;
 
 	//the house character type of each portrait, as hirescoutedplayer sets ctype
-	static int[] ctypes = {0, 1, 6, 8, 10, 5, 13, 12, 1, 1, 4, 14, 15, 10, 16, 2, 5, 11, 13, 6, 4, 12, 5, 17, 1, 18, 7, 5, 14, 3, 19, 1, 15, 2, 20, 19, 9, 10, 2};
+	public static int[] ctypes = {0, 1, 6, 8, 10, 5, 13, 12, 1, 1, 4, 14, 15, 10, 16, 2, 5, 11, 13, 6, 4, 12, 5, 17, 1, 18, 7, 5, 14, 3, 19, 1, 15, 2, 20, 19, 9, 10, 2};
 
 	//the chosen candidate of generateplayers fills the roster spot Recruitbutton1 was clicked on; that is the day's recruit
 	void OnClick(){

@@ -336,66 +336,7 @@ public class hirescoutedplayer : MonoBehaviour {
 			Teammembers.tmnick5=scouting.agentnamn;
 				Teammembers.tmnameage5=scouting.agentnameage;
 			
-				if(scouting.agentportrait==1||scouting.agentportrait==8||scouting.agentportrait==9||scouting.agentportrait==24||scouting.agentportrait==31){
-			Teammembers.ctype5=1;	
-			}
-			if(scouting.agentportrait==15||scouting.agentportrait==33||scouting.agentportrait==38){
-			Teammembers.ctype5=2;	
-			}
-			if(scouting.agentportrait==29){
-			Teammembers.ctype5=3;	
-			}
-			if(scouting.agentportrait==10||scouting.agentportrait==20){
-			Teammembers.ctype5=4;	
-			}
-			if(scouting.agentportrait==5||scouting.agentportrait==16||scouting.agentportrait==22||scouting.agentportrait==27){
-			Teammembers.ctype5=5;	
-			}
-			if(scouting.agentportrait==2||scouting.agentportrait==19){
-			Teammembers.ctype5=6;	
-			}
-			if(scouting.agentportrait==26){
-			Teammembers.ctype5=7;	
-			}
-			if(scouting.agentportrait==3){
-			Teammembers.ctype5=8;	
-			}
-			if(scouting.agentportrait==36){
-			Teammembers.ctype5=9;	
-			}
-			if(scouting.agentportrait==4||scouting.agentportrait==13||scouting.agentportrait==37){
-			Teammembers.ctype5=10;	
-			}
-			if(scouting.agentportrait==17){
-			Teammembers.ctype5=11;	
-			}
-			if(scouting.agentportrait==7||scouting.agentportrait==21){
-			Teammembers.ctype5=12;	
-			}
-			if(scouting.agentportrait==6||scouting.agentportrait==18){
-			Teammembers.ctype5=13;	
-			}
-			if(scouting.agentportrait==11||scouting.agentportrait==28){
-			Teammembers.ctype5=14;	
-			}
-			if(scouting.agentportrait==12||scouting.agentportrait==32){
-			Teammembers.ctype5=15;	
-			}
-			if(scouting.agentportrait==14){
-			Teammembers.ctype5=16;	
-			}
-			if(scouting.agentportrait==23){
-			Teammembers.ctype5=17;	
-			}
-			if(scouting.agentportrait==25){
-			Teammembers.ctype5=18;	
-			}
-			if(scouting.agentportrait==30||scouting.agentportrait==35){
-			Teammembers.ctype5=19;	
-			}
-			if(scouting.agentportrait==34){
-			Teammembers.ctype5=20;	
-			}
+			Teammembers.ctype5=hirerecruitbutton.ctypes[scouting.agentportrait];
 			}
 		}
 		
