@@ -67,7 +67,7 @@ if (seasongames.ligaomgang > 2) {
 			}
 			
 			}
-			if (seasongames.ligaomgang < 2) {
+			if (seasongames.ligaomgang <= 2) {
 			cursynergywe = Random.Range (10, 21);
 			curmoralewe = Random.Range (3, 10);
 			}
