@@ -218,7 +218,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn1 = namnfarm;
 			freeagents.faskillstat1 = skillenfarm;
-			freeagents.faclass1 = 1;
+			freeagents.faclass1 = 2;
 			freeagents.rankbadge1 = 19;
 		}
 
@@ -226,7 +226,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn2 = namnfarm;
 			freeagents.faskillstat2 = skillenfarm;
-			freeagents.faclass2 = 1;
+			freeagents.faclass2 = 2;
 			freeagents.rankbadge2 = 19;
 		}
 
@@ -234,7 +234,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn3 = namnfarm;
 			freeagents.faskillstat3 = skillenfarm;
-			freeagents.faclass3 = 1;
+			freeagents.faclass3 = 2;
 			freeagents.rankbadge3 = 19;
 		}
 
@@ -242,7 +242,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn4 = namnfarm;
 			freeagents.faskillstat4 = skillenfarm;
-			freeagents.faclass4 = 1;
+			freeagents.faclass4 = 2;
 			freeagents.rankbadge4 = 19;
 		}
 
@@ -250,7 +250,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn5 = namnfarm;
 			freeagents.faskillstat5 = skillenfarm;
-			freeagents.faclass5 = 1;
+			freeagents.faclass5 = 2;
 			freeagents.rankbadge5 = 19;
 		}
 
@@ -258,7 +258,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn6 = namnfarm;
 			freeagents.faskillstat6 = skillenfarm;
-			freeagents.faclass6 = 1;
+			freeagents.faclass6 = 2;
 			freeagents.rankbadge6 = 19;
 		}
 
@@ -266,7 +266,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn7 = namnfarm;
 			freeagents.faskillstat7 = skillenfarm;
-			freeagents.faclass7 = 1;
+			freeagents.faclass7 = 2;
 			freeagents.rankbadge7 = 19;
 		}
 
@@ -274,7 +274,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn8 = namnfarm;
 			freeagents.faskillstat8 = skillenfarm;
-			freeagents.faclass8 = 1;
+			freeagents.faclass8 = 2;
 			freeagents.rankbadge8 = 19;
 		}
 
@@ -282,7 +282,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn9 = namnfarm;
 			freeagents.faskillstat9 = skillenfarm;
-			freeagents.faclass9 = 1;
+			freeagents.faclass9 = 2;
 			freeagents.rankbadge9 = 19;
 		}
 
@@ -290,7 +290,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn10 = namnfarm;
 			freeagents.faskillstat10 = skillenfarm;
-			freeagents.faclass10 = 1;
+			freeagents.faclass10 = 2;
 			freeagents.rankbadge10 = 19;
 		}
 		
@@ -327,7 +327,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn1 = namnfarm;
 			freeagents.faskillstat1 = skillenfarm;
-			freeagents.faclass1 = 1;
+			freeagents.faclass1 = 3;
 			freeagents.rankbadge1 = 19;
 		}
 
@@ -335,7 +335,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn2 = namnfarm;
 			freeagents.faskillstat2 = skillenfarm;
-			freeagents.faclass2 = 1;
+			freeagents.faclass2 = 3;
 			freeagents.rankbadge2 = 19;
 		}
 
@@ -343,7 +343,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn3 = namnfarm;
 			freeagents.faskillstat3 = skillenfarm;
-			freeagents.faclass3 = 1;
+			freeagents.faclass3 = 3;
 			freeagents.rankbadge3 = 19;
 		}
 
@@ -351,7 +351,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn4 = namnfarm;
 			freeagents.faskillstat4 = skillenfarm;
-			freeagents.faclass4 = 1;
+			freeagents.faclass4 = 3;
 			freeagents.rankbadge4 = 19;
 		}
 
@@ -359,7 +359,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn5 = namnfarm;
 			freeagents.faskillstat5 = skillenfarm;
-			freeagents.faclass5 = 1;
+			freeagents.faclass5 = 3;
 			freeagents.rankbadge5 = 19;
 		}
 
@@ -367,7 +367,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn6 = namnfarm;
 			freeagents.faskillstat6 = skillenfarm;
-			freeagents.faclass6 = 1;
+			freeagents.faclass6 = 3;
 			freeagents.rankbadge6 = 19;
 		}
 
@@ -375,7 +375,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn7 = namnfarm;
 			freeagents.faskillstat7 = skillenfarm;
-			freeagents.faclass7 = 1;
+			freeagents.faclass7 = 3;
 			freeagents.rankbadge7 = 19;
 		}
 
@@ -383,7 +383,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn8 = namnfarm;
 			freeagents.faskillstat8 = skillenfarm;
-			freeagents.faclass8 = 1;
+			freeagents.faclass8 = 3;
 			freeagents.rankbadge8 = 19;
 		}
 
@@ -391,7 +391,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn9 = namnfarm;
 			freeagents.faskillstat9 = skillenfarm;
-			freeagents.faclass9 = 1;
+			freeagents.faclass9 = 3;
 			freeagents.rankbadge9 = 19;
 		}
 
@@ -399,7 +399,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn10 = namnfarm;
 			freeagents.faskillstat10 = skillenfarm;
-			freeagents.faclass10 = 1;
+			freeagents.faclass10 = 3;
 			freeagents.rankbadge10 = 19;
 		}
 		
@@ -437,7 +437,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn1 = namnfarm;
 			freeagents.faskillstat1 = skillenfarm;
-			freeagents.faclass1 = 1;
+			freeagents.faclass1 = 4;
 			freeagents.rankbadge1 = 19;
 		}
 
@@ -445,7 +445,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn2 = namnfarm;
 			freeagents.faskillstat2 = skillenfarm;
-			freeagents.faclass2 = 1;
+			freeagents.faclass2 = 4;
 			freeagents.rankbadge2 = 19;
 		}
 
@@ -453,7 +453,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn3 = namnfarm;
 			freeagents.faskillstat3 = skillenfarm;
-			freeagents.faclass3 = 1;
+			freeagents.faclass3 = 4;
 			freeagents.rankbadge3 = 19;
 		}
 
@@ -461,7 +461,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn4 = namnfarm;
 			freeagents.faskillstat4 = skillenfarm;
-			freeagents.faclass4 = 1;
+			freeagents.faclass4 = 4;
 			freeagents.rankbadge4 = 19;
 		}
 
@@ -469,7 +469,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn5 = namnfarm;
 			freeagents.faskillstat5 = skillenfarm;
-			freeagents.faclass5 = 1;
+			freeagents.faclass5 = 4;
 			freeagents.rankbadge5 = 19;
 		}
 
@@ -477,7 +477,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn6 = namnfarm;
 			freeagents.faskillstat6 = skillenfarm;
-			freeagents.faclass6 = 1;
+			freeagents.faclass6 = 4;
 			freeagents.rankbadge6 = 19;
 		}
 
@@ -485,7 +485,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn7 = namnfarm;
 			freeagents.faskillstat7 = skillenfarm;
-			freeagents.faclass7 = 1;
+			freeagents.faclass7 = 4;
 			freeagents.rankbadge7 = 19;
 		}
 
@@ -493,7 +493,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn8 = namnfarm;
 			freeagents.faskillstat8 = skillenfarm;
-			freeagents.faclass8 = 1;
+			freeagents.faclass8 = 4;
 			freeagents.rankbadge8 = 19;
 		}
 
@@ -501,7 +501,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn9 = namnfarm;
 			freeagents.faskillstat9 = skillenfarm;
-			freeagents.faclass9 = 1;
+			freeagents.faclass9 = 4;
 			freeagents.rankbadge9 = 19;
 		}
 
@@ -509,7 +509,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn10 = namnfarm;
 			freeagents.faskillstat10 = skillenfarm;
-			freeagents.faclass10 = 1;
+			freeagents.faclass10 = 4;
 			freeagents.rankbadge10 = 19;
 		}
 		
@@ -546,7 +546,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn1 = namnfarm;
 			freeagents.faskillstat1 = skillenfarm;
-			freeagents.faclass1 = 1;
+			freeagents.faclass1 = 5;
 			freeagents.rankbadge1 = 19;
 		}
 
@@ -554,7 +554,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn2 = namnfarm;
 			freeagents.faskillstat2 = skillenfarm;
-			freeagents.faclass2 = 1;
+			freeagents.faclass2 = 5;
 			freeagents.rankbadge2 = 19;
 		}
 
@@ -562,7 +562,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn3 = namnfarm;
 			freeagents.faskillstat3 = skillenfarm;
-			freeagents.faclass3 = 1;
+			freeagents.faclass3 = 5;
 			freeagents.rankbadge3 = 19;
 		}
 
@@ -570,7 +570,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn4 = namnfarm;
 			freeagents.faskillstat4 = skillenfarm;
-			freeagents.faclass4 = 1;
+			freeagents.faclass4 = 5;
 			freeagents.rankbadge4 = 19;
 		}
 
@@ -578,7 +578,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn5 = namnfarm;
 			freeagents.faskillstat5 = skillenfarm;
-			freeagents.faclass5 = 1;
+			freeagents.faclass5 = 5;
 			freeagents.rankbadge5 = 19;
 		}
 
@@ -586,7 +586,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn6 = namnfarm;
 			freeagents.faskillstat6 = skillenfarm;
-			freeagents.faclass6 = 1;
+			freeagents.faclass6 = 5;
 			freeagents.rankbadge6 = 19;
 		}
 
@@ -594,7 +594,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn7 = namnfarm;
 			freeagents.faskillstat7 = skillenfarm;
-			freeagents.faclass7 = 1;
+			freeagents.faclass7 = 5;
 			freeagents.rankbadge7 = 19;
 		}
 
@@ -602,7 +602,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn8 = namnfarm;
 			freeagents.faskillstat8 = skillenfarm;
-			freeagents.faclass8 = 1;
+			freeagents.faclass8 = 5;
 			freeagents.rankbadge8 = 19;
 		}
 
@@ -610,7 +610,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn9 = namnfarm;
 			freeagents.faskillstat9 = skillenfarm;
-			freeagents.faclass9 = 1;
+			freeagents.faclass9 = 5;
 			freeagents.rankbadge9 = 19;
 		}
 
@@ -618,7 +618,7 @@ public class fahirebutton : MonoBehaviour {
 		{
 			freeagents.fanamn10 = namnfarm;
 			freeagents.faskillstat10 = skillenfarm;
-			freeagents.faclass10 = 1;
+			freeagents.faclass10 = 5;
 			freeagents.rankbadge10 = 19;
 		}
 		
