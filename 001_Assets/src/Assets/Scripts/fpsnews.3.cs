@@ -260,7 +260,7 @@ void playerconcerns ()
       }
     }
               
-  if (seasongames.ligaomgang < 2)
+  if (seasongames.ligaomgang <= 2)
              {  
     
   if (gamemodes.gplay == 1)
