@@ -291,7 +291,7 @@ public class freeagenthire : MonoBehaviour
         }
         irlnamnet = Utils.RandomName();
         beststat = UnityEngine.Random.Range(1, 12);
-        playertypep = UnityEngine.Random.Range(1, 9);
+        playertypep = UnityEngine.Random.Range(1, 8);
         froletype = UnityEngine.Random.Range(1, 6);
         int salaryrangne = UnityEngine.Random.Range(1, 7);
         if (salaryrangne == 1)
