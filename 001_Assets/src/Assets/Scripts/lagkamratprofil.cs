@@ -41,6 +41,7 @@ public class lagkamratprofil : MonoBehaviour {
 	public string futuredemands;
 	public string otherteamname;
 	public string improvetext;
+	private int lastwatch;
 
 	public static int Get1Salary()   
 	{             
@@ -190,6 +191,12 @@ public class lagkamratprofil : MonoBehaviour {
 
 	void OnEnable () 
 	{
+		if (openfullprofile.playerwatch != lastwatch) 
+		{
+			initpconce1 = 0; initpconce2 = 0; initpconce3 = 0; initpconce4 = 0; initpconce6 = 0;
+			initpconce7 = 0; initpconce8 = 0; initpconce9 = 0; initpconce10 = 0;
+			lastwatch = openfullprofile.playerwatch;
+		}
 		if (gamemodes.careerplay == 1) 
 		{
 			bestlabel.text = "最佳英雄：";
@@ -4704,15 +4711,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone2 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn2 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone2 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn2 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone2 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn2 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo2 == 1) 
 			{
@@ -5012,15 +5019,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone3 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone3 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone3 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo3 == 1) 
 			{
@@ -5320,15 +5327,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone4 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn4 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone4 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn4 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone4 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn4 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo4 == 1) 
 			{
@@ -5936,15 +5943,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone7 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone7 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone7 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo7 == 1) 
 			{
@@ -6246,15 +6253,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone8 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone8 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone8 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo8 == 1) 
 			{
@@ -6556,15 +6563,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone9 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone9 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone9 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo9 == 1) 
 			{
@@ -6865,15 +6872,15 @@ public class lagkamratprofil : MonoBehaviour {
 			}
 			if (clagkamrater.opinionone10 == 5) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone10 == 6) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opinionone10 == 7) 
 			{
-				squadmopinion1.text = "觉得" + lagkamratn + "是一位优秀的选手";
+				squadmopinion1.text = "觉得" + lagkamratn3 + "是一位优秀的选手";
 			}
 			if (clagkamrater.opiniontwo10 == 1) 
 			{
