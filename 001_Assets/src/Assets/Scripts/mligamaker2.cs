@@ -987,7 +987,7 @@ public class mligamaker2 : MonoBehaviour {
 						fobaleague.lag8junglest = Random.Range(10, 40);			
 					}		
 				//Lagklass 6 --------------------------------------------------
-					if(seasongames.ligatyp == 6){
+					if(seasongames.ligatyp >= 6){
 						//Lag2
 						fobaleague.lag2adcst = Random.Range(5, 25);			  
 						fobaleague.lag2supportst = Random.Range(5, 25);			  
