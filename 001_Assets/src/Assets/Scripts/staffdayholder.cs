@@ -105,7 +105,7 @@ public class staffdayholder : MonoBehaviour
 			staff1.SetActive(true);staff2.SetActive(true);staff3.SetActive(true);staff4.SetActive(true);staff5.SetActive(true);staff6.SetActive(true);staff7.SetActive(true);
 			fixastaff1();fixastaff2();fixastaff3();fixastaff4();fixastaff5();fixastaff6();fixastaff7();
 		}
-		if(buyresearchB.progressB==8)
+		if(buyresearchB.progressB>=8)
 		{
 			empty1.SetActive(false);empty2.SetActive(false);empty3.SetActive(false);empty4.SetActive(false);empty5.SetActive(false);empty6.SetActive(false);empty7.SetActive(false);empty8.SetActive(false);
 			staff1.SetActive(true);staff2.SetActive(true);staff3.SetActive(true);staff4.SetActive(true);staff5.SetActive(true);staff6.SetActive(true);staff7.SetActive(true);staff8.SetActive(true);
