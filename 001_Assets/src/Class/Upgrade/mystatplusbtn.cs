@@ -141,59 +141,77 @@ public class mystatsplusbtn : MonoBehaviour {
 
 		if(mystatcore.purplestat1>10){
 			mystatcore.purplestat1 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		if(mystatcore.purplestat2>10){
 			mystatcore.purplestat2 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		if(mystatcore.purplestat3>10){
 			mystatcore.purplestat3 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		if(mystatcore.purplestat4>10){
 			mystatcore.purplestat4 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		if(mystatcore.purplestat5>10){
 			mystatcore.purplestat5 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		if(mystatcore.purplestat6>10){
 			mystatcore.purplestat6 = 10 ;
+			mystatcore.purplebuffer+=1 ;
 		}
 		
 		if(mystatcore.bluestat1>10){
 			mystatcore.bluestat1 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		if(mystatcore.bluestat2>10){
 			mystatcore.bluestat2 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		if(mystatcore.bluestat3>10){
 			mystatcore.bluestat3 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		if(mystatcore.bluestat4>10){
 			mystatcore.bluestat4 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		if(mystatcore.bluestat5>10){
 			mystatcore.bluestat5 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		if(mystatcore.bluestat6>10){
 			mystatcore.bluestat6 = 10 ;
+			mystatcore.bluebuffer+=1 ;
 		}
 		
 		if(mystatcore.orangestat1>10){
 			mystatcore.orangestat1 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		if(mystatcore.orangestat2>10){
 			mystatcore.orangestat2 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		if(mystatcore.orangestat3>10){
 			mystatcore.orangestat3 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		if(mystatcore.orangestat4>10){
 			mystatcore.orangestat4 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		if(mystatcore.orangestat5>10){
 			mystatcore.orangestat5 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		if(mystatcore.orangestat6>10){
 			mystatcore.orangestat6 = 10 ;
+			mystatcore.orangebuffer+=1 ;
 		}
 		
 	}
