@@ -518,6 +518,10 @@ public class fpsgamemaster : MonoBehaviour {
 		innanrundan();
 		commentsevent();
 		gamerunner();
+		if(gamemodes.gplay == 1){
+			team1fobasum = team1rundor * fobapengar;
+			team2fobasum = team2rundor * fobapengar2;
+		}
 	}
 
 	private void dataminalite () {
