@@ -24,13 +24,13 @@ public class champion10 : MonoBehaviour {
 	}
 	void checkban2adc(){
 		champion10pick = Random.Range (1, 24);
-		if (champion10pick == championbanned2.banned2 || champion10pick == champion5.champion5pick) {
+		if (champion10pick == championbanned2.banned2 || champion10pick == champion5.champion5pick || championbanned1.banned1role == 5 && champion10pick == championbanned1.banned1) {
 			checkban2adc();
 		}
 	}
 	void checkban3adc(){
 		champion10pick = Random.Range (1, 24);
-		if (champion10pick == championbanned3.banned3 || champion10pick == champion5.champion5pick) {
+		if (champion10pick == championbanned3.banned3 || champion10pick == champion5.champion5pick || championbanned1.banned1role == 5 && champion10pick == championbanned1.banned1 || championbanned2.banned2role == 5 && champion10pick == championbanned2.banned2) {
 			checkban3adc();
 		}
 	}
