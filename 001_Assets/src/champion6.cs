@@ -24,13 +24,13 @@ public class champion6 : MonoBehaviour {
 	}
 	void checkban2adc(){
 		champion6pick = Random.Range (1, 24);
-		if (champion6pick == championbanned2.banned2 || champion6pick == champion1.champion1pick) {
+		if (champion6pick == championbanned2.banned2 || champion6pick == champion1.champion1pick || championbanned1.banned1role == 1 && champion6pick == championbanned1.banned1) {
 			checkban2adc();
 		}
 	}
 	void checkban3adc(){
 		champion6pick = Random.Range (1, 24);
-		if (champion6pick == championbanned3.banned3 || champion6pick == champion1.champion1pick) {
+		if (champion6pick == championbanned3.banned3 || champion6pick == champion1.champion1pick || championbanned1.banned1role == 1 && champion6pick == championbanned1.banned1 || championbanned2.banned2role == 1 && champion6pick == championbanned2.banned2) {
 			checkban3adc();
 		}
 	}
