@@ -24,13 +24,13 @@ public class champion7 : MonoBehaviour {
 	}
 	void checkban2adc(){
 		champion7pick = Random.Range (1, 23);
-		if (champion7pick == championbanned2.banned2 || champion7pick == champion2.champion2pick) {
+		if (champion7pick == championbanned2.banned2 || champion7pick == champion2.champion2pick || championbanned1.banned1role == 2 && champion7pick == championbanned1.banned1) {
 			checkban2adc();
 		}
 	}
 	void checkban3adc(){
 		champion7pick = Random.Range (1, 23);
-		if (champion7pick == championbanned3.banned3 || champion7pick == champion2.champion2pick) {
+		if (champion7pick == championbanned3.banned3 || champion7pick == champion2.champion2pick || championbanned1.banned1role == 2 && champion7pick == championbanned1.banned1 || championbanned2.banned2role == 2 && champion7pick == championbanned2.banned2) {
 			checkban3adc();
 		}
 	}
