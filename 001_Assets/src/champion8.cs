@@ -24,13 +24,13 @@ public class champion8 : MonoBehaviour {
 	}
 	void checkban2adc(){
 		champion8pick = Random.Range (1, 24);
-		if (champion8pick == championbanned2.banned2 || champion8pick == champion3.champion3pick) {
+		if (champion8pick == championbanned2.banned2 || champion8pick == champion3.champion3pick || championbanned1.banned1role == 3 && champion8pick == championbanned1.banned1) {
 			checkban2adc();
 		}
 	}
 	void checkban3adc(){
 		champion8pick = Random.Range (1, 24);
-		if (champion8pick == championbanned3.banned3 || champion8pick == champion3.champion3pick) {
+		if (champion8pick == championbanned3.banned3 || champion8pick == champion3.champion3pick || championbanned1.banned1role == 3 && champion8pick == championbanned1.banned1 || championbanned2.banned2role == 3 && champion8pick == championbanned2.banned2) {
 			checkban3adc();
 		}
 	}
