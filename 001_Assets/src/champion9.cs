@@ -24,13 +24,13 @@ public class champion9 : MonoBehaviour {
 	}
 	void checkban2adc(){
 		champion9pick = Random.Range (1, 24);
-		if (champion9pick == championbanned2.banned2 || champion9pick == champion4.champion4pick) {
+		if (champion9pick == championbanned2.banned2 || champion9pick == champion4.champion4pick || championbanned1.banned1role == 4 && champion9pick == championbanned1.banned1) {
 			checkban2adc();
 		}
 	}
 	void checkban3adc(){
 		champion9pick = Random.Range (1, 24);
-		if (champion9pick == championbanned3.banned3 || champion9pick == champion4.champion4pick) {
+		if (champion9pick == championbanned3.banned3 || champion9pick == champion4.champion4pick || championbanned1.banned1role == 4 && champion9pick == championbanned1.banned1 || championbanned2.banned2role == 4 && champion9pick == championbanned2.banned2) {
 			checkban3adc();
 		}
 	}
