@@ -70,7 +70,7 @@ public class championbanned1 : MonoBehaviour {
 	}
 	void checkban3adc(){
 		banned1 = Random.Range (1, 24);
-		if (banned1 == championbanned3.banned3 || banned1 == playerpickchamp.Adcpick || banned1 == champion1.champion1pick || banned1 == champion6.champion6pick) {
+		if (banned1 == championbanned3.banned3 || (championbanned2.banned2role == 1 && banned1 == championbanned2.banned2) || banned1 == playerpickchamp.Adcpick || banned1 == champion1.champion1pick || banned1 == champion6.champion6pick) {
 			checkban3adc();
 		}
 	}
@@ -82,7 +82,7 @@ public class championbanned1 : MonoBehaviour {
 	}
 	void checkban3support(){
 		banned1 = Random.Range (1, 23);
-		if (banned1 == championbanned3.banned3 || banned1 == playerpickchamp.Supportpick || banned1 == champion2.champion2pick || banned1 == champion7.champion7pick) {
+		if (banned1 == championbanned3.banned3 || (championbanned2.banned2role == 2 && banned1 == championbanned2.banned2) || banned1 == playerpickchamp.Supportpick || banned1 == champion2.champion2pick || banned1 == champion7.champion7pick) {
 			checkban3support();
 		}
 	}
@@ -94,7 +94,7 @@ public class championbanned1 : MonoBehaviour {
 	}
 	void checkban3mid(){
 		banned1 = Random.Range (1, 24);
-		if (banned1 == championbanned3.banned3 || banned1 == playerpickchamp.Midpick || banned1 == champion3.champion3pick || banned1 == champion8.champion8pick) {
+		if (banned1 == championbanned3.banned3 || (championbanned2.banned2role == 3 && banned1 == championbanned2.banned2) || banned1 == playerpickchamp.Midpick || banned1 == champion3.champion3pick || banned1 == champion8.champion8pick) {
 			checkban3mid();
 		}
 	}
@@ -106,7 +106,7 @@ public class championbanned1 : MonoBehaviour {
 	}
 	void checkban3jungle(){
 		banned1 = Random.Range (1, 24);
-		if (banned1 == championbanned3.banned3 || banned1 == playerpickchamp.Junglepick || banned1 == champion4.champion4pick || banned1 == champion9.champion9pick) {
+		if (banned1 == championbanned3.banned3 || (championbanned2.banned2role == 4 && banned1 == championbanned2.banned2) || banned1 == playerpickchamp.Junglepick || banned1 == champion4.champion4pick || banned1 == champion9.champion9pick) {
 			checkban3jungle();
 		}
 	}
@@ -118,7 +118,7 @@ public class championbanned1 : MonoBehaviour {
 	}
 	void checkban3top(){
 		banned1 = Random.Range (1, 24);
-		if (banned1 == championbanned3.banned3 || banned1 == playerpickchamp.Toppick || banned1 == champion5.champion5pick || banned1 == champion10.champion10pick) {
+		if (banned1 == championbanned3.banned3 || (championbanned2.banned2role == 5 && banned1 == championbanned2.banned2) || banned1 == playerpickchamp.Toppick || banned1 == champion5.champion5pick || banned1 == champion10.champion10pick) {
 			checkban3top();
 		}
 	}
