@@ -70,7 +70,7 @@ public class championbanned2 : MonoBehaviour {
 	}
 	void checkban3adc(){
 		banned2 = Random.Range (1, 24);
-		if (banned2 == championbanned3.banned3 || banned2 == playerpickchamp.Adcpick || banned2 == champion1.champion1pick || banned2 == champion6.champion6pick) {
+		if (banned2 == championbanned3.banned3 || (championbanned1.banned1role == 1 && banned2 == championbanned1.banned1) || banned2 == playerpickchamp.Adcpick || banned2 == champion1.champion1pick || banned2 == champion6.champion6pick) {
 			checkban3adc();
 		}
 	}
@@ -82,7 +82,7 @@ public class championbanned2 : MonoBehaviour {
 	}
 	void checkban3support(){
 		banned2 = Random.Range (1, 23);
-		if (banned2 == championbanned3.banned3 || banned2 == playerpickchamp.Supportpick || banned2 == champion2.champion2pick || banned2 == champion7.champion7pick) {
+		if (banned2 == championbanned3.banned3 || (championbanned1.banned1role == 2 && banned2 == championbanned1.banned1) || banned2 == playerpickchamp.Supportpick || banned2 == champion2.champion2pick || banned2 == champion7.champion7pick) {
 			checkban3support();
 		}
 	}
@@ -94,7 +94,7 @@ public class championbanned2 : MonoBehaviour {
 	}
 	void checkban3mid(){
 		banned2 = Random.Range (1, 24);
-		if (banned2 == championbanned3.banned3 || banned2 == playerpickchamp.Midpick || banned2 == champion3.champion3pick || banned2 == champion8.champion8pick) {
+		if (banned2 == championbanned3.banned3 || (championbanned1.banned1role == 3 && banned2 == championbanned1.banned1) || banned2 == playerpickchamp.Midpick || banned2 == champion3.champion3pick || banned2 == champion8.champion8pick) {
 			checkban3mid();
 		}
 	}
@@ -106,7 +106,7 @@ public class championbanned2 : MonoBehaviour {
 	}
 	void checkban3jungle(){
 		banned2 = Random.Range (1, 24);
-		if (banned2 == championbanned3.banned3 || banned2 == playerpickchamp.Junglepick || banned2 == champion4.champion4pick || banned2 == champion9.champion9pick) {
+		if (banned2 == championbanned3.banned3 || (championbanned1.banned1role == 4 && banned2 == championbanned1.banned1) || banned2 == playerpickchamp.Junglepick || banned2 == champion4.champion4pick || banned2 == champion9.champion9pick) {
 			checkban3jungle();
 		}
 	}
@@ -118,7 +118,7 @@ public class championbanned2 : MonoBehaviour {
 	}
 	void checkban3top(){
 		banned2 = Random.Range (1, 24);
-		if (banned2 == championbanned3.banned3 || banned2 == playerpickchamp.Toppick || banned2 == champion5.champion5pick || banned2 == champion10.champion10pick) {
+		if (banned2 == championbanned3.banned3 || (championbanned1.banned1role == 5 && banned2 == championbanned1.banned1) || banned2 == playerpickchamp.Toppick || banned2 == champion5.champion5pick || banned2 == champion10.champion10pick) {
 			checkban3top();
 		}
 	}
