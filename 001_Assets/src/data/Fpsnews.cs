@@ -135,7 +135,7 @@ public partial class fpsnews : MonoBehaviour {
         }
         //stuff to do with early season Matches start here
 
-        if (seasongames.ligaomgang < 2)
+        if (seasongames.ligaomgang <= 2)
         {
             int slump1 = UnityEngine.Random.Range(1, 16);
             if (slump1 == 1) { popuptexten.text = "粉丝团说明只有两支队伍\n会在本赛季与我们竞争\n" + otherteam2 + "和" + otherteam3; }
