@@ -324,7 +324,7 @@ public partial class fpsnews : MonoBehaviour {
 				}
 			}
 		}
-		if (seasongames.ligaomgang < 2)
+		if (seasongames.ligaomgang <= 2)
 		{
 			int num4 = (int)Random.Range (1, 19);
 			if (num4 == 1)
@@ -537,7 +537,7 @@ public partial class fpsnews : MonoBehaviour {
 				}
 			}
 		}
-		if (seasongames.ligaomgang < 2)
+		if (seasongames.ligaomgang <= 2)
 		{
 			int num4 = (int)Random.Range (1, 6);
 			if (num4 == 1)

@@ -169,7 +169,7 @@ public partial class fpsnews : MonoBehaviour {
 				if(ra == 32){popuptexten.text = "" + myplayer1 + "认为" + myplayer2 + "作为选手显得很紧张";}
 			}
 		}
-		if(seasongames.ligaomgang < 2){
+		if(seasongames.ligaomgang <= 2){
 			int ran2 = Random.Range(1,8);
 			if(ran2 == 1){enemyteam = otherteam2;}
 			if(ran2 == 2){enemyteam = otherteam3;}
