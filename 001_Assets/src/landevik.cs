@@ -59,7 +59,7 @@ public class phonefinalbtn : MonoBehaviour {
 			if (buyresearchB.progressB == 5) {staffdaymachine.smachine1 ++;staffdaymachine.smachine2 ++;staffdaymachine.smachine3 ++;staffdaymachine.smachine4 ++;staffdaymachine.smachine5 ++;}
 			if (buyresearchB.progressB == 6) {staffdaymachine.smachine1 ++;staffdaymachine.smachine2 ++;staffdaymachine.smachine3 ++;staffdaymachine.smachine4 ++;staffdaymachine.smachine5 ++;staffdaymachine.smachine6 ++;}
 			if (buyresearchB.progressB == 7) {staffdaymachine.smachine1 ++;staffdaymachine.smachine2 ++;staffdaymachine.smachine3 ++;staffdaymachine.smachine4 ++;staffdaymachine.smachine5 ++;staffdaymachine.smachine6 ++;staffdaymachine.smachine7 ++;}
-			if (buyresearchB.progressB == 8) {staffdaymachine.smachine1 ++;staffdaymachine.smachine2 ++;staffdaymachine.smachine3 ++;staffdaymachine.smachine4 ++;staffdaymachine.smachine5 ++;staffdaymachine.smachine6 ++;staffdaymachine.smachine7 ++;staffdaymachine.smachine8 ++;}
+			if (buyresearchB.progressB >= 8) {staffdaymachine.smachine1 ++;staffdaymachine.smachine2 ++;staffdaymachine.smachine3 ++;staffdaymachine.smachine4 ++;staffdaymachine.smachine5 ++;staffdaymachine.smachine6 ++;staffdaymachine.smachine7 ++;staffdaymachine.smachine8 ++;}
 			popuptitle.text = "职员同意加班";
 			popuptexten.text = "今天的职员会议很成功所有职员同意\n提前一天完成任务";
 		}

@@ -43,7 +43,7 @@ public class managerphoneh : MonoBehaviour
 		{
 			this.callstaffbtn.SetActive(true);
 		}
-		if (buyresearchB.progressB == 8)
+		if (buyresearchB.progressB >= 8)
 		{
 			this.callstaffbtn.SetActive(true);
 		}

@@ -475,7 +475,7 @@ public class gamewalker2 : MonoBehaviour {
             techcm.SetActive(true);
         }
 
-        if (buyresearchB.progressB == 8)
+        if (buyresearchB.progressB >= 8)
         {
             ghousetoon1.SetActive(true);
             ghousetoon2.SetActive(true);
@@ -973,7 +973,7 @@ public class gamewalker2 : MonoBehaviour {
 			staffdaymachine.smachine6 ++;
 			staffdaymachine.smachine7 ++;
 		}
-		if (buyresearchB.progressB == 8){
+		if (buyresearchB.progressB >= 8){
 			staffdaymachine.smachine1 ++;
 			staffdaymachine.smachine2 ++;
 			staffdaymachine.smachine3 ++;
@@ -1033,7 +1033,7 @@ public class gamewalker2 : MonoBehaviour {
             staffsalary = staffsalary1 + staffsalary2 + staffsalary3 + staffsalary4 + staffsalary5 + staffsalary6 + staffsalary7;
         }
 
-        if (buyresearchB.progressB == 8)
+        if (buyresearchB.progressB >= 8)
         {
             staffsalary = staffsalary1 + staffsalary2 + staffsalary3 + staffsalary4 + staffsalary5 + staffsalary6 + staffsalary7 + staffsalary8;
         }

@@ -45,7 +45,7 @@ if (buyresearchB.progressB == 7) {
 gamewalker2.staffsalary = gamewalker2.staffsalary1 + gamewalker2.staffsalary2 + gamewalker2.staffsalary3 + gamewalker2.staffsalary4 + gamewalker2.staffsalary5 + gamewalker2.staffsalary6 + gamewalker2.staffsalary7;
 }
 
-if (buyresearchB.progressB == 8) {
+if (buyresearchB.progressB >= 8) {
 gamewalker2.staffsalary = gamewalker2.staffsalary1 + gamewalker2.staffsalary2 + gamewalker2.staffsalary3 + gamewalker2.staffsalary4 + gamewalker2.staffsalary5 + gamewalker2.staffsalary6 + gamewalker2.staffsalary7 + gamewalker2.staffsalary8;
 }
 
