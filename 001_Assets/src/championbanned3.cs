@@ -70,7 +70,7 @@ public class championbanned3 : MonoBehaviour {
 	}
 	void checkban3adc(){
 		banned3 = Random.Range (1, 24);
-		if (banned3 == championbanned2.banned2 || banned3 == playerpickchamp.Adcpick || banned3 == champion1.champion1pick || banned3 == champion6.champion6pick) {
+		if (banned3 == championbanned2.banned2 || (championbanned1.banned1role == 1 && banned3 == championbanned1.banned1) || banned3 == playerpickchamp.Adcpick || banned3 == champion1.champion1pick || banned3 == champion6.champion6pick) {
 			checkban3adc();
 		}
 	}
@@ -82,7 +82,7 @@ public class championbanned3 : MonoBehaviour {
 	}
 	void checkban3support(){
 		banned3 = Random.Range (1, 23);
-		if (banned3 == championbanned2.banned2 || banned3 == playerpickchamp.Supportpick || banned3 == champion2.champion2pick || banned3 == champion7.champion7pick) {
+		if (banned3 == championbanned2.banned2 || (championbanned1.banned1role == 2 && banned3 == championbanned1.banned1) || banned3 == playerpickchamp.Supportpick || banned3 == champion2.champion2pick || banned3 == champion7.champion7pick) {
 			checkban3support();
 		}
 	}
@@ -94,7 +94,7 @@ public class championbanned3 : MonoBehaviour {
 	}
 	void checkban3mid(){
 		banned3 = Random.Range (1, 24);
-		if (banned3 == championbanned2.banned2 || banned3 == playerpickchamp.Midpick || banned3 == champion3.champion3pick || banned3 == champion8.champion8pick) {
+		if (banned3 == championbanned2.banned2 || (championbanned1.banned1role == 3 && banned3 == championbanned1.banned1) || banned3 == playerpickchamp.Midpick || banned3 == champion3.champion3pick || banned3 == champion8.champion8pick) {
 			checkban3mid();
 		}
 	}
@@ -106,7 +106,7 @@ public class championbanned3 : MonoBehaviour {
 	}
 	void checkban3jungle(){
 		banned3 = Random.Range (1, 24);
-		if (banned3 == championbanned2.banned2 || banned3 == playerpickchamp.Junglepick || banned3 == champion4.champion4pick || banned3 == champion9.champion9pick) {
+		if (banned3 == championbanned2.banned2 || (championbanned1.banned1role == 4 && banned3 == championbanned1.banned1) || banned3 == playerpickchamp.Junglepick || banned3 == champion4.champion4pick || banned3 == champion9.champion9pick) {
 			checkban3jungle();
 		}
 	}
@@ -118,7 +118,7 @@ public class championbanned3 : MonoBehaviour {
 	}
 	void checkban3top(){
 		banned3 = Random.Range (1, 24);
-		if (banned3 == championbanned2.banned2 || banned3 == playerpickchamp.Toppick || banned3 == champion5.champion5pick || banned3 == champion10.champion10pick) {
+		if (banned3 == championbanned2.banned2 || (championbanned1.banned1role == 5 && banned3 == championbanned1.banned1) || banned3 == playerpickchamp.Toppick || banned3 == champion5.champion5pick || banned3 == champion10.champion10pick) {
 			checkban3top();
 		}
 	}
