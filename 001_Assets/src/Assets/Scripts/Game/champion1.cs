@@ -38,7 +38,7 @@ public class champion1 : MonoBehaviour {
 	
 	private void checkban2adc(){
 		champion1pick = Random.Range (1,24);
-		if (champion1pick == championbanned2.banned2){
+		if (champion1pick == championbanned2.banned2 || (championbanned1.banned1role == 1 && champion1pick == championbanned1.banned1)){
 					checkban2adc();
 				}
 		if (champion1pick == playerpickchamp.Adcpick) {
@@ -47,7 +47,7 @@ public class champion1 : MonoBehaviour {
 	}
 	private void checkban3adc(){
 		champion1pick = Random.Range (1,24);
-		if (champion1pick == championbanned3.banned3){
+		if (champion1pick == championbanned3.banned3 || (championbanned1.banned1role == 1 && champion1pick == championbanned1.banned1) || (championbanned2.banned2role == 1 && champion1pick == championbanned2.banned2)){
 					checkban3adc();
 				}
 		if (champion1pick == playerpickchamp.Adcpick) {

@@ -36,7 +36,7 @@ public class champion2 : MonoBehaviour {
 	
 	private void checkban2adc(){
 		champion2pick = Random.Range (1,23);
-		if (champion2pick == championbanned2.banned2){
+		if (champion2pick == championbanned2.banned2 || (championbanned1.banned1role == 2 && champion2pick == championbanned1.banned1)){
 					checkban2adc();
 				}
 		if (champion2pick == playerpickchamp.Supportpick) {
@@ -45,7 +45,7 @@ public class champion2 : MonoBehaviour {
 	}
 	private void checkban3adc(){
 		champion2pick = Random.Range (1,23);
-		if (champion2pick == championbanned3.banned3){
+		if (champion2pick == championbanned3.banned3 || (championbanned1.banned1role == 2 && champion2pick == championbanned1.banned1) || (championbanned2.banned2role == 2 && champion2pick == championbanned2.banned2)){
 					checkban3adc();
 				}
 		if (champion2pick == playerpickchamp.Supportpick) {

@@ -37,7 +37,7 @@ public class champion3 : MonoBehaviour {
 	
 	private void checkban2adc(){
 		champion3pick = Random.Range (1,24);
-		if (champion3pick == championbanned2.banned2){
+		if (champion3pick == championbanned2.banned2 || (championbanned1.banned1role == 3 && champion3pick == championbanned1.banned1)){
 					checkban2adc();
 			}
 		if (champion3pick == playerpickchamp.Midpick) {
@@ -46,7 +46,7 @@ public class champion3 : MonoBehaviour {
 	}
 	private void checkban3adc(){
 		champion3pick = Random.Range (1,24);
-		if (champion3pick == championbanned3.banned3){
+		if (champion3pick == championbanned3.banned3 || (championbanned1.banned1role == 3 && champion3pick == championbanned1.banned1) || (championbanned2.banned2role == 3 && champion3pick == championbanned2.banned2)){
 					checkban3adc();
 			}
 		if (champion3pick == playerpickchamp.Midpick) {

@@ -38,7 +38,7 @@ public class champion4 : MonoBehaviour {
 	
 	private void checkban2adc(){
 		champion4pick = Random.Range (1,24);
-		if (champion4pick == championbanned2.banned2){
+		if (champion4pick == championbanned2.banned2 || (championbanned1.banned1role == 4 && champion4pick == championbanned1.banned1)){
 					checkban2adc();
 				}
 		if (champion4pick == playerpickchamp.Junglepick) {
@@ -47,7 +47,7 @@ public class champion4 : MonoBehaviour {
 	}
 	private void checkban3adc(){
 		champion4pick = Random.Range (1,24);
-		if (champion4pick == championbanned3.banned3){
+		if (champion4pick == championbanned3.banned3 || (championbanned1.banned1role == 4 && champion4pick == championbanned1.banned1) || (championbanned2.banned2role == 4 && champion4pick == championbanned2.banned2)){
 					checkban3adc();
 				}
 		if (champion4pick == playerpickchamp.Junglepick) {

@@ -41,7 +41,7 @@ public class champion5 : MonoBehaviour {
 	
 	private void checkban2adc(){
 		champion5pick = Random.Range (1,24);
-		if (champion5pick == championbanned2.banned2){
+		if (champion5pick == championbanned2.banned2 || (championbanned1.banned1role == 5 && champion5pick == championbanned1.banned1)){
 			checkban2adc();
 		}
 		if (champion5pick == playerpickchamp.Toppick) {
@@ -50,7 +50,7 @@ public class champion5 : MonoBehaviour {
 	}
 	private void checkban3adc(){
 		champion5pick = Random.Range (1,24);
-		if (champion5pick == championbanned3.banned3){
+		if (champion5pick == championbanned3.banned3 || (championbanned1.banned1role == 5 && champion5pick == championbanned1.banned1) || (championbanned2.banned2role == 5 && champion5pick == championbanned2.banned2)){
 			checkban3adc();
 		}
 		if (champion5pick == playerpickchamp.Toppick) {
