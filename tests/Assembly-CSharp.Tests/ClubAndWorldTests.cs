@@ -49,6 +49,12 @@ public class ClubAndWorldTests
 		Assert.False(Scene.Shown(holder, "staffreadybtn2"));
 		Assert.Contains("4 days", Scene.Text(holder, "staff2text"));
 
+		buyresearchB.progressB = 9;
+		staffdaymachine.smachine8 = 30;
+		Scene.Reenable(holder);
+		Assert.True(Scene.Shown(holder, "staff8"));
+		Assert.True(Scene.Shown(holder, "staffreadybtn8"));
+
 		staffdaybtn campaign = Scene.Add<staffdaybtn>();
 		campaign.staffgnummer = 1;
 		Scene.Click(campaign);
@@ -143,6 +149,14 @@ public class ClubAndWorldTests
 		Assert.Equal(4, seasongames.ligatyp);
 		Assert.Equal(0, fobaleague.fobateam1points);
 		Assert.Equal("Hemmalaget", fobaleague.fobateam1name);
+
+		seasongames.uppflyttning = 0;
+		seasongames.nedflyttning = 1;
+		seasongames.ligatyp = 6;
+		seasongames.ligastatus = 3;
+		EngineLoop.Frame();
+		Assert.Equal(7, seasongames.ligatyp);
+		Assert.InRange(fobaleague.lag2adcst, 5, 24);
 	}
 
 	[Fact]

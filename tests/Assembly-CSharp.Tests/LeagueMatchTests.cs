@@ -106,6 +106,9 @@ public class LeagueMatchTests
 		Assert.Contains(mvpmaster.mvp1nick, new[] { "Ace", fobaleague.lag2adc, fobaleague.lag3adc, fobaleague.lag4adc, fobaleague.lag5adc, fobaleague.lag6adc, fobaleague.lag7adc, fobaleague.lag8adc });
 		Assert.Contains(mvpmaster.mvp5nick, new[] { "Echo", fobaleague.lag2jungle, fobaleague.lag3jungle, fobaleague.lag4jungle, fobaleague.lag5jungle, fobaleague.lag6jungle, fobaleague.lag7jungle, fobaleague.lag8jungle });
 		Assert.Equal(3, mvpmaster.mvp3class);
+		matchfaktastatus.cursynergywe = 0;
+		Scene.Add<matchfaktastatus>();
+		Assert.InRange(matchfaktastatus.cursynergywe, 10, 20);
 		Assert.Empty(EngineLoop.Exceptions);
 	}
 

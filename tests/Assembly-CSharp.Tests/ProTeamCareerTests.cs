@@ -306,6 +306,11 @@ public class ProTeamCareerTests
 		lagkamratprofil profile = Scene.Add<lagkamratprofil>();
 		EngineLoop.Frame();
 		Assert.Equal(Static<string>(typeof(clagkamrater), "spelarnicket" + watched), Scene.Text(profile, "squadmnick"));
+		clagkamrater.opinionone2 = 5;
+		openfullprofile.playerwatch = 2;
+		lagkamratprofil second = Scene.Add<lagkamratprofil>();
+		EngineLoop.Frame();
+		Assert.Equal("觉得" + Scene.Field<string>(second, "lagkamratn2") + "是一位优秀的选手", Scene.Text(second, "squadmopinion1"));
 		talktoplayerx talk = Scene.Add<talktoplayerx>();
 		Assert.EndsWith("回头聊，教练", Scene.Text(talk, "playeranswerx"));
 		Assert.Empty(EngineLoop.Exceptions);

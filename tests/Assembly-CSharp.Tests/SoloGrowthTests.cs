@@ -146,6 +146,12 @@ public class SoloGrowthTests
 		Assert.Equal(1, mystatcore.purplestat1);
 		Assert.Equal("0", Scene.Text(holder, "rempurplepts"));
 		Assert.False(Scene.Shown(holder, "purpleplus1"));
+
+		mystatcore.purplestat1 = 10;
+		mystatcore.purplebuffer = 1;
+		Scene.Click(plus);
+		Assert.Equal(10, mystatcore.purplestat1);
+		Assert.Equal(1, mystatcore.purplebuffer);
 	}
 
 	[Fact]

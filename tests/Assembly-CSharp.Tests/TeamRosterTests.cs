@@ -106,6 +106,12 @@ public class TeamRosterTests
 		Assert.Equal(50, freeagents.faskillstat4);
 		Assert.Equal("Vargar", transferholder.toteamc);
 		Assert.True(Scene.Shown(bid, "opendraft2"));
+
+		fobaleague.lag3support = "Stödet";
+		Random.seed = 24;
+		Scene.Click(bid);
+		Assert.Equal("Stödet", freeagents.fanamn4);
+		Assert.Equal(2, freeagents.faclass4);
 	}
 
 	[Fact]
