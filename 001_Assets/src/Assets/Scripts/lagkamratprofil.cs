@@ -312,76 +312,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomChampionteamfight ();
 			spelarrollen = Utils.RandomClassrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "机制";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "对线";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "目标";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "选人阶段";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "团战";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "物品系统";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -392,76 +392,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomFpstrait ();
 			spelarrollen = Utils.RandomFpsrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "地图学识";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "经济管理";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "AIM";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "比赛观念";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "AWP";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "全能";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -1080,76 +1080,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomChampionteamfight ();
 			spelarrollen = Utils.RandomClassrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "机制";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "对线";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "目标";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "选人阶段";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "团战";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "物品系统";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -1160,76 +1160,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomFpstrait ();
 			spelarrollen = Utils.RandomFpsrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "地图学识";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "经济管理";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "AIM";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "比赛观念";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "AWP";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "全能";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -1852,76 +1852,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomChampionteamfight ();
 			spelarrollen = Utils.RandomClassrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "机制";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "对线";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "目标";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "选人阶段";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "团战";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "物品系统";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -1932,76 +1932,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomFpstrait ();
 			spelarrollen = Utils.RandomFpsrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "地图学识";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "经济管理";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "AIM";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "比赛观念";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "AWP";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "全能";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -2624,76 +2624,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomChampionteamfight ();
 			spelarrollen = Utils.RandomClassrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "机制";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "对线";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "目标";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "选人阶段";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "团战";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "物品系统";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -2704,76 +2704,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomFpstrait ();
 			spelarrollen = Utils.RandomFpsrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "地图学识";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "经济管理";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "AIM";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "比赛观念";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "AWP";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "全能";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -3396,76 +3396,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomChampionteamfight ();
 			spelarrollen = Utils.RandomClassrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "机制";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "对线";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "目标";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "选人阶段";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "团战";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "物品系统";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
@@ -3476,76 +3476,76 @@ public class lagkamratprofil : MonoBehaviour {
 			teamfightstuff = Utils.RandomFpstrait ();
 			spelarrollen = Utils.RandomFpsrole ();
 			otherteamname = Teamnames.TeamName ();
-			int išimprove = Random.Range (1, 19);
-			if (išimprove == 1) 
+			int improve = Random.Range (1, 19);
+			if (improve == 1) 
 			{
 				improvetext = "重要赛事";
 			}
-			if (išimprove == 2) 
+			if (improve == 2) 
 			{
 				improvetext = "敏捷";
 			}
-			if (išimprove == 3) 
+			if (improve == 3) 
 			{
 				improvetext = "意识";
 			}
-			if (išimprove == 4) 
+			if (improve == 4) 
 			{
 				improvetext = "技巧";
 			}
-			if (išimprove == 5) 
+			if (improve == 5) 
 			{
 				improvetext = "沟通能力";
 			}
-			if (išimprove == 6) 
+			if (improve == 6) 
 			{
 				improvetext = "勇敢";
 			}
-			if (išimprove == 7) 
+			if (improve == 7) 
 			{
 				improvetext = "决策";
 			}
-			if (išimprove == 8) 
+			if (improve == 8) 
 			{
 				improvetext = "创造性";
 			}
-			if (išimprove == 9) 
+			if (improve == 9) 
 			{
 				improvetext = "意志力";
 			}
-			if (išimprove == 10) 
+			if (improve == 10) 
 			{
 				improvetext = "位置";
 			}
-			if (išimprove == 11) 
+			if (improve == 11) 
 			{
 				improvetext = "团队合作";
 			}
-			if (išimprove == 12) 
+			if (improve == 12) 
 			{
 				improvetext = "地图学识";
 			}
-			if (išimprove == 13) 
+			if (improve == 13) 
 			{
 				improvetext = "经济管理";
 			}
-			if (išimprove == 14) 
+			if (improve == 14) 
 			{
 				improvetext = "AIM";
 			}
-			if (išimprove == 15) 
+			if (improve == 15) 
 			{
 				improvetext = "比赛观念";
 			}
-			if (išimprove == 16) 
+			if (improve == 16) 
 			{
 				improvetext = "AWP";
 			}
-			if (išimprove == 17) 
+			if (improve == 17) 
 			{
 				improvetext = "全能";
 			}
-			if (išimprove == 18) 
+			if (improve == 18) 
 			{
 				improvetext = "保持乐观";
 			}
