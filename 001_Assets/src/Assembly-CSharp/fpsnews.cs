@@ -4,7 +4,7 @@ public partial class fpsnews : MonoBehaviour {
 
 	private void mmanagerdesk ()
 	{
-		transferoffer = (int)Random.Range (2500, 15000);
+		transferoffer = Random.Range (2500, 15000);
 		otherteam2 = fobaleague.fobateam2name;
 		otherteam3 = fobaleague.fobateam3name;
 		otherteam4 = fobaleague.fobateam4name;
@@ -16,7 +16,7 @@ public partial class fpsnews : MonoBehaviour {
 		{
 			if (playertracker.currentmojo == 1)
 			{
-				int num = (int)Random.Range (1, 19);
+				int num = Random.Range (1, 19);
 				if (num == 1 && Teammembers.plats1 == 1)
 				{
 					popuptitle.text = (otherteam2 + "为我们的关键选手出价");
@@ -124,7 +124,7 @@ public partial class fpsnews : MonoBehaviour {
 			}
 			if (playertracker.currentmojo == 2)
 			{
-				int num2 = (int)Random.Range (1, 19);
+				int num2 = Random.Range (1, 19);
 				if (num2 == 1)
 				{
 					managermaster.besluttyp = 6;
@@ -226,7 +226,7 @@ public partial class fpsnews : MonoBehaviour {
 			}
 			if (playertracker.currentmojo == 3)
 			{
-				int num3 = (int)Random.Range (1, 19);
+				int num3 = Random.Range (1, 19);
 				if (num3 == 1 && Teammembers.plats1 == 1)
 				{
 					popuptitle.text = ("你的一位选手想离开队伍");
@@ -326,7 +326,7 @@ public partial class fpsnews : MonoBehaviour {
 		}
 		if (seasongames.ligaomgang <= 2)
 		{
-			int num4 = (int)Random.Range (1, 19);
+			int num4 = Random.Range (1, 19);
 			if (num4 == 1)
 			{
 				managermaster.besluttyp = 16;
@@ -436,7 +436,7 @@ public partial class fpsnews : MonoBehaviour {
 		{
 			if (playertracker.currentmojo == 1)
 			{
-				int num = (int)Random.Range (1, 6);
+				int num = Random.Range (1, 6);
 				if (num == 1)
 				{
 					popuptitle.text = ("新员工报告");
@@ -470,7 +470,7 @@ public partial class fpsnews : MonoBehaviour {
 			}
 			if (playertracker.currentmojo == 2)
 			{
-				int num2 = (int)Random.Range (1, 6);
+				int num2 = Random.Range (1, 6);
 				if (num2 == 1)
 				{
 					popuptitle.text = ("新员工报告");
@@ -504,7 +504,7 @@ public partial class fpsnews : MonoBehaviour {
 			}
 			if (playertracker.currentmojo == 3)
 			{
-				int num3 = (int)Random.Range (1, 6);
+				int num3 = Random.Range (1, 6);
 				if (num3 == 1)
 				{
 					popuptitle.text = ("员工报告说你的选手不是很开心");
@@ -539,7 +539,7 @@ public partial class fpsnews : MonoBehaviour {
 		}
 		if (seasongames.ligaomgang <= 2)
 		{
-			int num4 = (int)Random.Range (1, 6);
+			int num4 = Random.Range (1, 6);
 			if (num4 == 1)
 			{
 				popuptitle.text = ("新员工报告");
