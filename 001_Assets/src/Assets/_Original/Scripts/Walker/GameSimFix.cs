@@ -76,8 +76,7 @@ public class GameSimFix : MonoBehaviour {
                 enemyTeamPerformsGoodProb = 2;
                 enemyTeamPerformsGreatProb = 0;
             } else {
-                // 3 is game sim win
-                gameSimResult = 3;
+                gameSimResult = GAME_SIM_WIN;
             }
         } else if (enemyTeamSkill > myTeamSkill) {
             // they're the better team...
@@ -94,8 +93,7 @@ public class GameSimFix : MonoBehaviour {
                 enemyTeamPerformsGoodProb = 4;
                 enemyTeamPerformsGreatProb = 3;
             } else {
-                // 1 is game sim loss...
-                gameSimResult = 1;
+                gameSimResult = GAME_SIM_LOSE;
             }
         }
         if (gameSimResult == 0) {
