@@ -24,7 +24,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D13_staff_are_hired_by_level_and_their_day_actions_come_ready()
+	public void Staff_are_hired_by_level_and_their_day_actions_come_ready()
 	{
 		gamewalker2 room = OwnersRoom();
 		buyresearchB.progressB = 0;
@@ -72,7 +72,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D14_D15_tech_is_bought_with_cash_and_research_with_esport_points()
+	public void Tech_is_bought_with_cash_and_research_with_esport_points()
 	{
 		gamewalker2 room = OwnersRoom();
 		buyresearchA.progressA = 0;
@@ -109,7 +109,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D16_the_league_is_made_ranked_paid_and_turned_over_with_promotion()
+	public void The_league_is_made_ranked_paid_and_turned_over_with_promotion()
 	{
 		Scene.New(3);
 		gamewalker.teamname = "Hemmalaget";
@@ -160,7 +160,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D17_a_minor_cup_takes_its_entry_fee_and_plays_its_bracket()
+	public void A_minor_cup_takes_its_entry_fee_and_plays_its_bracket()
 	{
 		Scene.New(3);
 		gamewalker.teamname = "Hemmalaget";
@@ -209,7 +209,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D18_season_awards_pay_the_champion_and_show_one_by_one()
+	public void Season_awards_pay_the_champion_and_show_one_by_one()
 	{
 		Scene.New(3);
 		gamewalker.cash = 0;
@@ -237,7 +237,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D19_a_league_team_is_browsed_and_renamed()
+	public void A_league_team_is_browsed_and_renamed()
 	{
 		Scene.New(3);
 		fobaleague.fobateam2name = "Rivalerna";
@@ -261,7 +261,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D20_the_b_team_shows_only_once_the_tech_tree_is_done()
+	public void The_b_team_shows_only_once_the_tech_tree_is_done()
 	{
 		Scene.New(3);
 		gamewalker.teamname = "Hemmalaget";
@@ -277,7 +277,7 @@ public class ClubAndWorldTests
 	}
 
 	[Fact]
-	public void D21_a_seat_plays_a_game_then_goes_idle()
+	public void A_seat_plays_a_game_then_goes_idle()
 	{
 		Scene.New(3);
 		Teammembers.plats3 = 1;

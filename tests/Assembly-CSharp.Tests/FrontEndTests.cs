@@ -5,7 +5,7 @@ using Xunit;
 public class FrontEndTests
 {
 	[Fact]
-	public void A1_splash_loads_the_main_menu_after_its_logos()
+	public void Splash_loads_the_main_menu_after_its_logos()
 	{
 		Scene.New();
 		Scene.Add<loadingscreen>();
@@ -17,7 +17,7 @@ public class FrontEndTests
 	}
 
 	[Fact]
-	public void A2_main_menu_buttons_open_panels_and_quit()
+	public void Main_menu_buttons_open_panels_and_quit()
 	{
 		Scene.New(1);
 		mainmenulinks options = Scene.Add<mainmenulinks>();
@@ -39,7 +39,7 @@ public class FrontEndTests
 	}
 
 	[Fact]
-	public void A3_options_are_saved_to_the_profile_and_read_back()
+	public void Options_are_saved_to_the_profile_and_read_back()
 	{
 		Scene.New(1);
 		File.Delete(PGMOptions.currentFilePath2);

@@ -4,7 +4,7 @@ using Xunit;
 public class LeagueMatchTests
 {
 	[Fact]
-	public void D10_tactics_and_pregame_plans_are_set_and_shown()
+	public void Tactics_and_pregame_plans_are_set_and_shown()
 	{
 		Scene.New(3);
 		gamemodes.gplay = 2;
@@ -45,7 +45,7 @@ public class LeagueMatchTests
 	}
 
 	[Fact]
-	public void D11_practice_schedule_marks_the_chosen_day()
+	public void Practice_schedule_marks_the_chosen_day()
 	{
 		Scene.New(3);
 		practice.day1 = 0;
@@ -64,7 +64,7 @@ public class LeagueMatchTests
 	}
 
 	[Fact]
-	public void D12_a_league_match_runs_from_playgames_to_the_table_and_the_mvps()
+	public void A_league_match_runs_from_playgames_to_the_table_and_the_mvps()
 	{
 		NewTeamOwnerGame();
 		Scene.Add<mligamaker2>();

@@ -51,7 +51,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C1_look_for_a_team_get_the_offer_accept_and_leave()
+	public void Look_for_a_team_get_the_offer_accept_and_leave()
 	{
 		SoloCareer();
 		gamewalker.activatewelcome = 1;
@@ -94,7 +94,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C2_team_event_day_join_the_game_or_refuse_it()
+	public void Team_event_day_join_the_game_or_refuse_it()
 	{
 		SoloCareer();
 		Join();
@@ -124,7 +124,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C3_coach_meeting_names_the_league_top_players_and_the_answer_ends_it()
+	public void Coach_meeting_names_the_league_top_players_and_the_answer_ends_it()
 	{
 		SoloCareer();
 		cligatopmvp.ligatopinit = 1;
@@ -157,7 +157,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C4_league_is_made_on_joining_a_round_is_played_and_ranked_and_the_top_five_shown()
+	public void League_is_made_on_joining_a_round_is_played_and_ranked_and_the_top_five_shown()
 	{
 		SoloCareer();
 		Join();
@@ -277,7 +277,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C5_teammates_lineup_roles_profile_and_talk()
+	public void Teammates_lineup_roles_profile_and_talk()
 	{
 		SoloCareer();
 		Join();
@@ -317,7 +317,7 @@ public class ProTeamCareerTests
 	}
 
 	[Fact]
-	public void C6_career_shop_buys_with_the_cash_and_refuses_without_it()
+	public void Career_shop_buys_with_the_cash_and_refuses_without_it()
 	{
 		SoloCareer();
 		Join();

@@ -22,7 +22,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A4_slots_show_the_profile_load_a_save_open_new_game_when_empty_and_delete()
+	public void Slots_show_the_profile_load_a_save_open_new_game_when_empty_and_delete()
 	{
 		Scene.New(1);
 		Career(1234, 0);
@@ -70,7 +70,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A5_save_button_writes_its_slot_and_the_profile_line()
+	public void Save_button_writes_its_slot_and_the_profile_line()
 	{
 		Scene.New(2);
 		File.Delete(SaveLoad2.currentFilePath3);
@@ -91,7 +91,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A5_autosave_on_the_sixth_day_only_when_autosave_is_on()
+	public void Autosave_on_the_sixth_day_only_when_autosave_is_on()
 	{
 		Scene.New(2);
 		File.Delete(SaveLoad3.currentFilePath4);
@@ -126,7 +126,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A6_load_in_game_and_after_game_over_from_the_slot_played()
+	public void Load_in_game_and_after_game_over_from_the_slot_played()
 	{
 		Scene.New(2);
 		Career(1, 1);
@@ -150,7 +150,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A7_new_game_takes_the_typed_names_else_random_ones()
+	public void New_game_takes_the_typed_names_else_random_ones()
 	{
 		Scene.New(1);
 		gamewalker.activatewelcome = 0;
@@ -198,7 +198,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A8_retry_resets_the_game_and_goes_to_the_menu()
+	public void Retry_resets_the_game_and_goes_to_the_menu()
 	{
 		foreach (bool fromScene1 in new[] { false, true }) {
 			Scene.New(4);
@@ -218,7 +218,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A9_debts_end_the_game()
+	public void Debts_end_the_game()
 	{
 		Scene.New(2);
 		gamewalker.activatewelcome = 1;
@@ -246,7 +246,7 @@ public class SaveAndNewGameTests
 	}
 
 	[Fact]
-	public void A10_debug_staff_button_gives_cash_and_points()
+	public void Debug_staff_button_gives_cash_and_points()
 	{
 		Scene.New(3);
 		gamewalker.cash = 100;

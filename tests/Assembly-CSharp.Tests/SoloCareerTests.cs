@@ -4,7 +4,7 @@ using Xunit;
 
 public class SoloCareerTests
 {
-	// A new solo career as A7 leaves it: gmode 1, level "CareerMode", gamewalker's first frame (welcome) done.
+	// A new solo career as a new game leaves it: gmode 1, level "CareerMode", gamewalker's first frame (welcome) done.
 	static gamewalker NewCareer(int careerplay)
 	{
 		Scene.New(2);
@@ -48,7 +48,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B1_choosing_the_esport_and_role_sets_the_career_and_opens_its_windows()
+	public void Choosing_the_esport_and_role_sets_the_career_and_opens_its_windows()
 	{
 		NewCareer(0);
 		careerplaybtn fps = Scene.Add<careerplaybtn>();
@@ -83,7 +83,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B2_a_night_moves_the_day_restores_energy_and_cools_rage()
+	public void A_night_moves_the_day_restores_energy_and_cools_rage()
 	{
 		gamewalker walker = NewCareer(1);
 		gamewalker.energy = 3;
@@ -99,7 +99,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B2_every_eleventh_day_pays_the_month_and_a_team_contract_adds_the_salary()
+	public void Every_eleventh_day_pays_the_month_and_a_team_contract_adds_the_salary()
 	{
 		gamewalker walker = NewCareer(1);
 		gamewalker.cash = 5000;
@@ -121,7 +121,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B3_the_day_news_popup_adds_fans_and_the_news_button_shows_it()
+	public void The_day_news_popup_adds_fans_and_the_news_button_shows_it()
 	{
 		gamewalker walker = NewCareer(1);
 		Newsbutton2 news = Scene.Add<Newsbutton2>();
@@ -148,7 +148,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B3_news_and_answer_buttons_close_the_popup_and_hints_fill_their_labels()
+	public void News_and_answer_buttons_close_the_popup_and_hints_fill_their_labels()
 	{
 		NewCareer(1);
 		gamewalker.newsready = 1;
@@ -182,7 +182,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B9_profile_labels_and_stars_show_the_player()
+	public void Profile_labels_and_stars_show_the_player()
 	{
 		NewCareer(1);
 		gamewalker.cash = 1234;
@@ -206,7 +206,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B13_buying_a_house_pays_and_moves_the_player_to_the_new_room()
+	public void Buying_a_house_pays_and_moves_the_player_to_the_new_room()
 	{
 		NewCareer(1);
 		gamewalker.cash = 60000;
@@ -230,7 +230,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B14_gear_unlocks_with_fans_stream_level_and_rank()
+	public void Gear_unlocks_with_fans_stream_level_and_rank()
 	{
 		NewCareer(1);
 		gamewalker.fans = 500;
@@ -250,7 +250,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B15_the_next_room_needs_the_cash_then_moves_through_the_transition_to_the_manager_room()
+	public void The_next_room_needs_the_cash_then_moves_through_the_transition_to_the_manager_room()
 	{
 		NewCareer(1);
 		gamewalker.cash = 9000;
@@ -275,7 +275,7 @@ public class SoloCareerTests
 	}
 
 	[Fact]
-	public void B16_the_tier_list_rerolls_the_meta_every_fifteen_days()
+	public void The_tier_list_rerolls_the_meta_every_fifteen_days()
 	{
 		NewCareer(1);
 		gamewalker.playerclass = 3;

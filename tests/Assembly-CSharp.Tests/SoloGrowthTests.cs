@@ -26,7 +26,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B7_an_upgrade_costs_esport_points_and_its_research_ends_in_its_window()
+	public void An_upgrade_costs_esport_points_and_its_research_ends_in_its_window()
 	{
 		gamewalker walker = Career();
 		gamewalker.esportpoints = 60;
@@ -54,7 +54,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B7_the_stream_upgrade_shows_its_news_then_the_webcam_and_stream_button()
+	public void The_stream_upgrade_shows_its_news_then_the_webcam_and_stream_button()
 	{
 		gamewalker walker = Career();
 		gamewalker.esportpoints = 50;
@@ -72,7 +72,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B7_a_speciality_is_researched_picked_and_shown_by_role()
+	public void A_speciality_is_researched_picked_and_shown_by_role()
 	{
 		gamewalker walker = Career();
 		gamewalker.esportpoints = 30;
@@ -103,7 +103,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B7_a_comfort_champion_is_learnt_once_then_trained()
+	public void A_comfort_champion_is_learnt_once_then_trained()
 	{
 		Career();
 		comfortpickmid.totalchampions = 0;
@@ -123,7 +123,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B8_ten_bubbles_make_a_skill_point_to_spend()
+	public void Ten_bubbles_make_a_skill_point_to_spend()
 	{
 		Scene.New(2);
 		mybubblemaster.purplebubbles = 9;
@@ -155,7 +155,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B10_a_stream_pays_by_fans_in_steps_and_levels_the_channel()
+	public void A_stream_pays_by_fans_in_steps_and_levels_the_channel()
 	{
 		Career();
 		gamewalker.fans = 600;
@@ -186,7 +186,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B10_funny_and_survival_streams_tire_out_the_day()
+	public void Funny_and_survival_streams_tire_out_the_day()
 	{
 		Career();
 		gamewalker.energy = 15;
@@ -207,7 +207,7 @@ public class SoloGrowthTests
 	}
 
 	[Fact]
-	public void B11_watching_a_stream_rests_the_rage_and_costs_energy()
+	public void Watching_a_stream_rests_the_rage_and_costs_energy()
 	{
 		Career();
 		fobatvbutton tv = Scene.Add<fobatvbutton>();

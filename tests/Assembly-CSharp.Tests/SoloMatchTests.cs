@@ -23,7 +23,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B4_a_foba_match_plays_ten_seconds_then_rolls_rating_fans_points_and_a_loss()
+	public void A_foba_match_plays_ten_seconds_then_rolls_rating_fans_points_and_a_loss()
 	{
 		Scene.New(2);
 		gamewalker.energy = 21;
@@ -53,7 +53,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B4_a_strong_player_in_a_weak_band_wins_the_fps_match_and_calms_down()
+	public void A_strong_player_in_a_weak_band_wins_the_fps_match_and_calms_down()
 	{
 		Scene.New(2);
 		gamewalker.energy = 21;
@@ -72,7 +72,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B4_the_last_match_of_the_day_uses_up_the_energy_and_the_play_button_goes()
+	public void The_last_match_of_the_day_uses_up_the_energy_and_the_play_button_goes()
 	{
 		Scene.New(2);
 		gamewalker.energy = 5;
@@ -90,7 +90,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B5_pick_and_ban_reveals_my_champion_and_bans_none_of_the_picks()
+	public void Pick_and_ban_reveals_my_champion_and_bans_none_of_the_picks()
 	{
 		Scene.New(2);
 		gamemodes.careerplay = 1;
@@ -126,7 +126,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B5_enemy_picks_skip_the_champion_banned_for_their_role()
+	public void Enemy_picks_skip_the_champion_banned_for_their_role()
 	{
 		Scene.New(2);
 		gamewalker.playerclass = 1;
@@ -142,7 +142,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B6_a_loss_drops_me_down_the_ladder_and_a_win_climbs_it()
+	public void A_loss_drops_me_down_the_ladder_and_a_win_climbs_it()
 	{
 		Scene.New(2);
 		gamewalker.rankscore = 1000;
@@ -170,7 +170,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B12_the_1v1_cup_of_my_rank_costs_cash_and_energy_and_pays_its_prize_to_the_winner()
+	public void The_1v1_cup_of_my_rank_costs_cash_and_energy_and_pays_its_prize_to_the_winner()
 	{
 		Scene.New(2);
 		gamewalker.rankscore = 35000;
@@ -219,7 +219,7 @@ public class SoloMatchTests
 	}
 
 	[Fact]
-	public void B17_an_in_match_event_prompt_is_drawn_for_my_class_when_shown()
+	public void An_in_match_event_prompt_is_drawn_for_my_class_when_shown()
 	{
 		Scene.New(2);
 		foreach (int playerclass in new[] { 0, 1, 2, 3, 4, 5 }) {

@@ -20,7 +20,7 @@ public class TeamOwnerDeskTests
 	}
 
 	[Fact]
-	public void D1_welcome_esport_choice_and_sponsor_deal_open_the_manager_room()
+	public void Welcome_esport_choice_and_sponsor_deal_open_the_manager_room()
 	{
 		Scene.New(3);
 		gamewalker.activatewelcome = 1;
@@ -51,7 +51,7 @@ public class TeamOwnerDeskTests
 	}
 
 	[Fact]
-	public void D2_a_day_asks_for_the_news_and_every_8th_day_pays_the_week()
+	public void A_day_asks_for_the_news_and_every_8th_day_pays_the_week()
 	{
 		Scene.New(3);
 		gamewalker.activatewelcome = 2;
@@ -92,7 +92,7 @@ public class TeamOwnerDeskTests
 	}
 
 	[Fact]
-	public void D3_the_feed_writes_the_days_league_news_from_the_standings()
+	public void The_feed_writes_the_days_league_news_from_the_standings()
 	{
 		Scene.New(3);
 		League();
@@ -157,7 +157,7 @@ public class TeamOwnerDeskTests
 	}
 
 	[Fact]
-	public void D4_the_desk_sells_a_player_for_the_offer_and_a_refused_renewal_frees_him()
+	public void The_desk_sells_a_player_for_the_offer_and_a_refused_renewal_frees_him()
 	{
 		Scene.New(3);
 		gamewalker.teamname = "Vikings";

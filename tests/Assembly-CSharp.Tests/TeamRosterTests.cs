@@ -13,7 +13,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D5_recruit_hires_a_local_rookie_into_the_clicked_spot_once_a_day()
+	public void Recruit_hires_a_local_rookie_into_the_clicked_spot_once_a_day()
 	{
 		Scene.New(3);
 		gamewalker2.recruitonce = 0;
@@ -49,7 +49,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D6_free_agent_signs_into_the_first_free_slot_unless_the_team_is_full()
+	public void Free_agent_signs_into_the_first_free_slot_unless_the_team_is_full()
 	{
 		Scene.New(3);
 		freeagents.fanamn4 = "Cordoba";
@@ -88,7 +88,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D6_a_rival_that_outbids_signs_the_agent_and_its_player_joins_the_pool()
+	public void A_rival_that_outbids_signs_the_agent_and_its_player_joins_the_pool()
 	{
 		Scene.New(3);
 		Roster(1, 0, 1, 1, 1);
@@ -131,7 +131,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D7_scout_mission_costs_cash_and_its_find_is_hired_into_a_free_slot()
+	public void Scout_mission_costs_cash_and_its_find_is_hired_into_a_free_slot()
 	{
 		Scene.New(3);
 		gamewalker.cash = 6000;
@@ -173,7 +173,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D8_roster_sets_each_members_class_type_once_and_shows_the_members()
+	public void Roster_sets_each_members_class_type_once_and_shows_the_members()
 	{
 		Scene.New(3);
 		Roster(1, 1, 1, 1, 1);
@@ -198,7 +198,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D8_member_button_picks_whose_level_points_and_name_change()
+	public void Member_button_picks_whose_level_points_and_name_change()
 	{
 		Scene.New(3);
 		Teammembers.tmst3 = 60;
@@ -239,7 +239,7 @@ public class TeamRosterTests
 	}
 
 	[Fact]
-	public void D9_talk_once_to_a_member_and_phone_a_meeting_and_the_sponsor()
+	public void Talk_once_to_a_member_and_phone_a_meeting_and_the_sponsor()
 	{
 		Scene.New(3);
 		talktoholder.talkonlyonce2 = 0;
