@@ -703,10 +703,6 @@ public class fpsgamemaster : MonoBehaviour {
 		spelare4rankc = 0;
 		spelare5rankc = 0;
 		fixaspelarstatsc();
-		if(gamemodes.gplay == 1){
-			team1fobasum = team1rundor * fobapengar;
-			team2fobasum = team2rundor * fobapengar2;
-		}
 	}
 
 	private void gamechanger () {
