@@ -109,6 +109,21 @@ public class LeagueMatchTests
 		matchfaktastatus.cursynergywe = 0;
 		Scene.Add<matchfaktastatus>();
 		Assert.InRange(matchfaktastatus.cursynergywe, 10, 20);
+
+		// the last round plays the two meetings not yet played: 4 against 6, 5 against 7 (seeds that split the two results)
+		seasongames.ligaomgang = 7;
+		foreach (int seed in new[] { 21, 26 }) {
+			Random.seed = seed;
+			int pair46 = fobaleague.fobateam4points + fobaleague.fobateam6points, pair57 = fobaleague.fobateam5points + fobaleague.fobateam7points;
+			seasongames.triggerplay = 1;
+			EngineLoop.Frame();
+			Assert.Equal(pair46 + 3, fobaleague.fobateam4points + fobaleague.fobateam6points);
+			Assert.Equal(pair57 + 3, fobaleague.fobateam5points + fobaleague.fobateam7points);
+		}
+		tnamesplaceholder slot6 = Scene.Add<tnamesplaceholder>();
+		slot6.lagplatsid = 6;
+		EngineLoop.Frame();
+		Assert.Equal(fobaleague.fobateam6name, Scene.Text(slot6, "lagnamn"));
 		Assert.Empty(EngineLoop.Exceptions);
 	}
 

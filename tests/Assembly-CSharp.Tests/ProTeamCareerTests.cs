@@ -264,6 +264,16 @@ public class ProTeamCareerTests
 		Assert.Equal(1, careerligan.careerteam1losses);
 		Assert.Equal(1, careerligan.careerteam8wins);
 		Assert.Equal(8, careerligan.cligaomgang);
+		// and 4 meets 6, 5 meets 7: the two meetings not yet played (seeds that split the two results)
+		foreach (int seed in new[] { 21, 26 }) {
+			Random.seed = seed;
+			int pair46 = careerligan.careerteam4points + careerligan.careerteam6points, pair57 = careerligan.careerteam5points + careerligan.careerteam7points;
+			careerligan.cligaomgang = 7;
+			careerligan.ctriggermatch = 1;
+			EngineLoop.Frame();
+			Assert.Equal(pair46 + 3, careerligan.careerteam4points + careerligan.careerteam6points);
+			Assert.Equal(pair57 + 3, careerligan.careerteam5points + careerligan.careerteam7points);
+		}
 
 		career.leaguelevel = 7;
 		careerligan.careerteam1rank = 3;

@@ -359,7 +359,7 @@ public class seasongames : MonoBehaviour
 								loss2match3.SetActive (true);
 								fobaleague.fobateam4points += 3;
 				fobaleague.fobateam4wins++;
-								fobaleague.fobateam7losses++;
+								fobaleague.fobateam6losses++;
 						}
 				}
 		
@@ -409,8 +409,8 @@ public class seasongames : MonoBehaviour
 						if (ligaomgang == 7) {
 								loss1match3.SetActive (true);
 								win2match3.SetActive (true);
-								fobaleague.fobateam7points += 3;
-				fobaleague.fobateam7wins++;
+								fobaleague.fobateam6points += 3;
+				fobaleague.fobateam6wins++;
 				fobaleague.fobateam4losses++;
 						}
 				}
@@ -465,7 +465,7 @@ public class seasongames : MonoBehaviour
 								loss2match4.SetActive (true);
 								fobaleague.fobateam5points += 3;
 				fobaleague.fobateam5wins++;
-				fobaleague.fobateam6losses++;
+				fobaleague.fobateam7losses++;
 						}
 				}
 		
@@ -515,8 +515,8 @@ public class seasongames : MonoBehaviour
 						if (ligaomgang == 7) {
 								loss1match4.SetActive (true);
 								win2match4.SetActive (true);
-								fobaleague.fobateam6points += 3;
-				fobaleague.fobateam6wins++;
+								fobaleague.fobateam7points += 3;
+				fobaleague.fobateam7wins++;
 				fobaleague.fobateam5losses++;
 						}
 				}

@@ -302,7 +302,7 @@ public class cligamatchplayer : MonoBehaviour
 			{
 				careerligan.careerteam4points += 3;
 				careerligan.careerteam4wins += 1;
-				careerligan.careerteam7losses += 1;
+				careerligan.careerteam6losses += 1;
 			}
 		}
 		
@@ -353,8 +353,8 @@ public class cligamatchplayer : MonoBehaviour
 			
 			if (careerligan.cligaomgang == 7)
 			{
-				careerligan.careerteam7points += 3;
-				careerligan.careerteam7wins += 1;
+				careerligan.careerteam6points += 3;
+				careerligan.careerteam6wins += 1;
 				careerligan.careerteam4losses += 1;
 			}
 		}
@@ -409,7 +409,7 @@ public class cligamatchplayer : MonoBehaviour
 			{
 				careerligan.careerteam5points += 3;
 				careerligan.careerteam5wins += 1;
-				careerligan.careerteam6losses += 1;
+				careerligan.careerteam7losses += 1;
 			}
 		}
 		
@@ -460,8 +460,8 @@ public class cligamatchplayer : MonoBehaviour
 			
 			if (careerligan.cligaomgang == 7)
 			{
-				careerligan.careerteam6points += 3;
-				careerligan.careerteam6wins += 1;
+				careerligan.careerteam7points += 3;
+				careerligan.careerteam7wins += 1;
 				careerligan.careerteam5losses += 1;
 			}
 		}

@@ -178,7 +178,7 @@ public class tnamesplaceholder : MonoBehaviour
 			}
 			if (seasongames.ligaomgang == 7)
 			{
-				lagnamn.text = "" + fobaleague.fobateam7name;
+				lagnamn.text = "" + fobaleague.fobateam6name;
 			}
 		}
 		
@@ -244,7 +244,7 @@ public class tnamesplaceholder : MonoBehaviour
 			}
 			if (seasongames.ligaomgang == 7)
 			{
-				lagnamn.text = "" + fobaleague.fobateam6name;
+				lagnamn.text = "" + fobaleague.fobateam7name;
 			}
 		}
 	}
