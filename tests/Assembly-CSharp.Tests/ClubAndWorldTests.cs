@@ -143,6 +143,14 @@ public class ClubAndWorldTests
 		Assert.Equal(10000, gamewalker.cash);
 		Assert.Equal(1, gamewalker2.goldmedalwon);
 		Assert.Contains("first place", Scene.Text(standings, "finaltexten"));
+		// a league below 6 pays league 6's prizes and promotes to the league above it
+		seasongames.ligatyp = 7;
+		gamewalker.cash = 0;
+		gamewalker2.visafinalstandings = 0;
+		EngineLoop.Frame();
+		Assert.Equal(5000, gamewalker.cash);
+		Assert.Contains("将会晋升至ＦＯＢＡ业余联赛 #6", Scene.Text(standings, "finaltexten"));
+		seasongames.ligatyp = 5;
 
 		seasongames.ligastatus = 3;
 		EngineLoop.Frame();
@@ -220,6 +228,12 @@ public class ClubAndWorldTests
 		Assert.Equal("$10000", Scene.Text(awards, "firstprize"));
 		Assert.Equal(10000, gamewalker.cash);
 		Assert.Equal(1, gamewalker2.visafinalstandings);
+		seasongames.ligatyp = 7;
+		gamewalker.cash = 0;
+		gamewalker2.visafinalstandings = 0;
+		Scene.Reenable(awards);
+		Assert.Equal("$5000", Scene.Text(awards, "firstprize"));
+		Assert.Equal(5000, gamewalker.cash);
 
 		Awardsim show = Scene.Add<Awardsim>();
 		EngineLoop.Wait(5);

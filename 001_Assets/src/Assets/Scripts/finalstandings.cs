@@ -34,7 +34,7 @@ public class finalstandings : MonoBehaviour {
 			gamewalker2.worldchampion = 1;
 			gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 			gamewalker.cash += 5000; 
 			gamewalker2.visafinalstandings = 1;
 			}
@@ -66,7 +66,7 @@ public class finalstandings : MonoBehaviour {
 			gamewalker.cash += 100000; 
 			gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 			gamewalker.cash += 3000; 
 			gamewalker2.visafinalstandings = 1;
 			}
@@ -96,7 +96,7 @@ public class finalstandings : MonoBehaviour {
 			gamewalker.cash += 50000; 
 			gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 			gamewalker.cash += 2500; 
 			gamewalker2.visafinalstandings = 1;
 			}
@@ -250,8 +250,8 @@ public class finalstandings : MonoBehaviour {
 		price2 = "100000"; 
 		price3 = "50000"; 
 		}
-		if(seasongames.ligatyp == 6) {
-		nyaligan = "ＦＯＢＡ业余联赛 #5"; 
+		if(seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
+		nyaligan = "ＦＯＢＡ业余联赛 #" + (seasongames.ligatyp - 1); 
 		price1 = "5000"; 
 		price2 = "3000"; 
 		price3 = "2500"; 

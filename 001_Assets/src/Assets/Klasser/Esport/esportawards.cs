@@ -806,7 +806,7 @@ public class esportawards : MonoBehaviour
 				gamewalker2.worldchampion = 1;
 				gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 				gamewalker.cash += 5000;
 				gamewalker2.visafinalstandings = 1;
 			}
@@ -838,7 +838,7 @@ public class esportawards : MonoBehaviour
 				gamewalker.cash += 100000;
 				gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 				gamewalker.cash += 3000;
 				gamewalker2.visafinalstandings = 1;
 			}
@@ -868,7 +868,7 @@ public class esportawards : MonoBehaviour
 				gamewalker.cash += 50000;
 				gamewalker2.visafinalstandings = 1;
 			}
-			if (seasongames.ligatyp == 6) {
+			if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 				gamewalker.cash += 2500;
 				gamewalker2.visafinalstandings = 1;
 			}
@@ -987,7 +987,7 @@ public class esportawards : MonoBehaviour
 			this.prize2 = "$100000";
 			this.prize3 = "$50000";
 		}
-		if (seasongames.ligatyp == 6) {
+		if (seasongames.ligatyp >= 6 && seasongames.ligatyp <= 99) {
 			this.prize1 = "$5000";
 			this.prize2 = "$3000";
 			this.prize3 = "$2500";
