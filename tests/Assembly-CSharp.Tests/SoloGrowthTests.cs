@@ -120,6 +120,14 @@ public class SoloGrowthTests
 		Scene.Click(pick);
 		Assert.Equal(1, comfortpickmid.totalchampions);
 		Assert.Equal(15, playerstats.champion1p);
+
+		// the FPS career's tenth main is a weapon, as the other nine
+		gamemodes.careerplay = 2;
+		comfortpickmid.totalchampions = 10;
+		comfortpickmid.comfortchampion10 = 3;
+		showmainchamp10 tenth = Scene.Add<showmainchamp10>();
+		EngineLoop.Frame();
+		Assert.Equal("Weapon3", tenth.GetComponent<SpriteRenderer>().sprite.name);
 	}
 
 	[Fact]
